@@ -1,0 +1,31 @@
+using System;
+
+using Loader.support;
+
+namespace Loader.requests
+{
+    class Adc1CalibrateRequest : ComRequest
+    {
+        public Adc1CalibrateRequest()
+        {
+            update();
+        }
+
+        public override void update()
+        {
+            // okId is passed back so the shared setCalibrateValue handler knows which channel
+            // answered; 0 is the first channel.
+            okId = 0;
+            paramID = 16;
+            onGetOkCallback = Register.dopParamsScreen.setCalibrateValue;
+            onGetErrCallback = MessageBoxManager.showCanNotGetParams;
+            
+            GetRequestStr = "$RL_GET_CONFIG" + "\n" + MainConfig.currDevicePsw + "\n" + 16 + "\0";
+
+            // The value is read from the text box at update time, and commas become dots so a
+            // locale decimal comma reaches the device as a dot.
+            PutRequestStr = "$RL_CALIBRATE_ADC" + "\n" + MainConfig.currDevicePsw + "\n" +
+                1 + "\n" + Register.dopParamsScreen.Adc1CalibrateTextBox.Text.Replace(",", ".");
+        }
+    }
+}

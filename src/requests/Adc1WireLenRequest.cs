@@ -1,0 +1,28 @@
+using System;
+
+using Loader.support;
+
+namespace Loader.requests
+{
+    class Adc1WireLenRequest : ComRequest
+    {
+        public Adc1WireLenRequest()
+        {
+            update();
+        }
+
+        public override void update()
+        {
+            // okId 0 tells the shared setAdcCabelLenTextBoxValue handler to fill the first
+            // cable-length box.
+            okId = 0;
+            paramID = 34;
+            onGetOkCallback = Register.dopParamsScreen.setAdcCabelLenTextBoxValue;
+            onGetErrCallback = MessageBoxManager.showCanNotGetParams;
+            GetRequestStr = "$RL_GET_CONFIG" + "\n" + MainConfig.currDevicePsw + "\n" + 34 + "\0";
+            // The text is read when update runs; commas become dots so a decimal comma is sent as
+            // a dot.
+            PutRequestStr = "$RL_PUT_CONFIG" + "\n" + MainConfig.currDevicePsw + "\n" + 34 + "\n" + Register.dopParamsScreen.Adc1CabelLenTextBox.Text.Replace(",", ".") + "\0";
+        }
+    }
+}

@@ -1,0 +1,28 @@
+using System;
+
+using Loader.support;
+
+namespace Loader.requests
+{
+    class Adc1WireSRequest : ComRequest
+    {
+        public Adc1WireSRequest()
+        {
+            update();
+        }
+
+        public override void update()
+        {
+            // okId 0 picks the first wire-section box in the shared setAdcWireSTextBoxValue
+            // handler.
+            okId = 0;
+            paramID = 40;
+            onGetOkCallback = Register.dopParamsScreen.setAdcWireSTextBoxValue;
+            onGetErrCallback = MessageBoxManager.showCanNotGetParams;
+            GetRequestStr = "$RL_GET_CONFIG" + "\n" + MainConfig.currDevicePsw + "\n" + 40 + "\0";
+            // Commas become dots so a decimal comma typed by the user still reaches the device as
+            // a dot.
+            PutRequestStr = "$RL_PUT_CONFIG" + "\n" + MainConfig.currDevicePsw + "\n" + 40 + "\n" + Register.dopParamsScreen.Adc1WireSTextBox.Text.Replace(",", ".") + "\0";
+        }
+    }
+}

@@ -1,0 +1,28 @@
+using System;
+
+using Loader.support;
+
+namespace Loader.requests
+{
+    class Adc2WireLenRequest : ComRequest
+    {
+        public Adc2WireLenRequest()
+        {
+            update();
+        }
+
+        public override void update()
+        {
+            // okId 1 tells the shared setAdcCabelLenTextBoxValue handler to fill the second
+            // cable-length box.
+            okId = 1;
+            paramID = 35;
+            onGetOkCallback = Register.dopParamsScreen.setAdcCabelLenTextBoxValue;
+            onGetErrCallback = MessageBoxManager.showCanNotGetParams;
+            GetRequestStr = "$RL_GET_CONFIG" + "\n" + MainConfig.currDevicePsw + "\n" + 35 + "\0";
+            // The text is read when update runs; commas become dots so a decimal comma is sent as
+            // a dot.
+            PutRequestStr = "$RL_PUT_CONFIG" + "\n" + MainConfig.currDevicePsw + "\n" + 35 + "\n" + Register.dopParamsScreen.Adc2CabelLenTextBox.Text.Replace(",", ".") + "\0";
+        }
+    }
+}

@@ -1,0 +1,28 @@
+using System;
+
+using Loader.support;
+
+namespace Loader.requests
+{
+    class Adc2WireSRequest : ComRequest
+    {
+        public Adc2WireSRequest()
+        {
+            update();
+        }
+
+        public override void update()
+        {
+            // okId 1 picks the second wire-section box in the shared setAdcWireSTextBoxValue
+            // handler.
+            okId = 1;
+            paramID = 41;
+            onGetOkCallback = Register.dopParamsScreen.setAdcWireSTextBoxValue;
+            onGetErrCallback = MessageBoxManager.showCanNotGetParams;
+            GetRequestStr = "$RL_GET_CONFIG" + "\n" + MainConfig.currDevicePsw + "\n" + 41 + "\0";
+            // Commas become dots so a decimal comma typed by the user still reaches the device as
+            // a dot.
+            PutRequestStr = "$RL_PUT_CONFIG" + "\n" + MainConfig.currDevicePsw + "\n" + 41 + "\n" + Register.dopParamsScreen.Adc2WireSTextBox.Text.Replace(",", ".") + "\0";
+        }
+    }
+}

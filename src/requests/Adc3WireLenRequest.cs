@@ -1,0 +1,28 @@
+using System;
+
+using Loader.support;
+
+namespace Loader.requests
+{
+    class Adc3WireLenRequest : ComRequest
+    {
+        public Adc3WireLenRequest()
+        {
+            update();
+        }
+
+        public override void update()
+        {
+            // okId 2 tells the shared setAdcCabelLenTextBoxValue handler to fill the third
+            // cable-length box.
+            okId = 2;
+            paramID = 36;
+            onGetOkCallback = Register.dopParamsScreen.setAdcCabelLenTextBoxValue;
+            onGetErrCallback = MessageBoxManager.showCanNotGetParams;
+            GetRequestStr = "$RL_GET_CONFIG" + "\n" + MainConfig.currDevicePsw + "\n" + 36 + "\0";
+            // The text is read when update runs; commas become dots so a decimal comma is sent as
+            // a dot.
+            PutRequestStr = "$RL_PUT_CONFIG" + "\n" + MainConfig.currDevicePsw + "\n" + 36 + "\n" + Register.dopParamsScreen.Adc3CabelLenTextBox.Text.Replace(",", ".") + "\0";
+        }
+    }
+}

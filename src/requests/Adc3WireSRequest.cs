@@ -1,0 +1,28 @@
+using System;
+
+using Loader.support;
+
+namespace Loader.requests
+{
+    class Adc3WireSRequest : ComRequest
+    {
+        public Adc3WireSRequest()
+        {
+            update();
+        }
+
+        public override void update()
+        {
+            // okId 2 picks the third wire-section box in the shared setAdcWireSTextBoxValue
+            // handler.
+            okId = 2;
+            paramID = 42;
+            onGetOkCallback = Register.dopParamsScreen.setAdcWireSTextBoxValue;
+            onGetErrCallback = MessageBoxManager.showCanNotGetParams;
+            GetRequestStr = "$RL_GET_CONFIG" + "\n" + MainConfig.currDevicePsw + "\n" + 42 + "\0";
+            // Commas become dots so a decimal comma typed by the user still reaches the device as
+            // a dot.
+            PutRequestStr = "$RL_PUT_CONFIG" + "\n" + MainConfig.currDevicePsw + "\n" + 42 + "\n" + Register.dopParamsScreen.Adc3WireSTextBox.Text.Replace(",", ".") + "\0";
+        }
+    }
+}

@@ -1,0 +1,28 @@
+using System;
+
+using Loader.support;
+
+namespace Loader.requests
+{
+    class Adc4WireSRequest : ComRequest
+    {
+        public Adc4WireSRequest()
+        {
+            update();
+        }
+
+        public override void update()
+        {
+            // okId 3 picks the fourth wire-section box in the shared setAdcWireSTextBoxValue
+            // handler.
+            okId = 3;
+            paramID = 43;
+            onGetOkCallback = Register.dopParamsScreen.setAdcWireSTextBoxValue;
+            onGetErrCallback = MessageBoxManager.showCanNotGetParams;
+            GetRequestStr = "$RL_GET_CONFIG" + "\n" + MainConfig.currDevicePsw + "\n" + 43 + "\0";
+            // Commas become dots so a decimal comma typed by the user still reaches the device as
+            // a dot.
+            PutRequestStr = "$RL_PUT_CONFIG" + "\n" + MainConfig.currDevicePsw + "\n" + 43 + "\n" + Register.dopParamsScreen.Adc4WireSTextBox.Text.Replace(",", ".") + "\0";
+        }
+    }
+}

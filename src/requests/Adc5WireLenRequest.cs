@@ -1,0 +1,28 @@
+using System;
+
+using Loader.support;
+
+namespace Loader.requests
+{
+    class Adc5WireLenRequest : ComRequest
+    {
+        public Adc5WireLenRequest()
+        {
+            update();
+        }
+
+        public override void update()
+        {
+            // okId 4 tells the shared setAdcCabelLenTextBoxValue handler to fill the fifth
+            // cable-length box.
+            okId = 4;
+            paramID = 38;
+            onGetOkCallback = Register.dopParamsScreen.setAdcCabelLenTextBoxValue;
+            onGetErrCallback = MessageBoxManager.showCanNotGetParams;
+            GetRequestStr = "$RL_GET_CONFIG" + "\n" + MainConfig.currDevicePsw + "\n" + 38 + "\0";
+            // The text is read when update runs; commas become dots so a decimal comma is sent as
+            // a dot.
+            PutRequestStr = "$RL_PUT_CONFIG" + "\n" + MainConfig.currDevicePsw + "\n" + 38 + "\n" + Register.dopParamsScreen.Adc5CabelLenTextBox.Text.Replace(",", ".") + "\0";
+        }
+    }
+}

@@ -1,0 +1,28 @@
+using System;
+
+using Loader.support;
+
+namespace Loader.requests
+{
+    class Adc5WireSRequest : ComRequest
+    {
+        public Adc5WireSRequest()
+        {
+            update();
+        }
+
+        public override void update()
+        {
+            // okId 4 picks the fifth wire-section box in the shared setAdcWireSTextBoxValue
+            // handler.
+            okId = 4;
+            paramID = 44;
+            onGetOkCallback = Register.dopParamsScreen.setAdcWireSTextBoxValue;
+            onGetErrCallback = MessageBoxManager.showCanNotGetParams;
+            GetRequestStr = "$RL_GET_CONFIG" + "\n" + MainConfig.currDevicePsw + "\n" + 44 + "\0";
+            // Commas become dots so a decimal comma typed by the user still reaches the device as
+            // a dot.
+            PutRequestStr = "$RL_PUT_CONFIG" + "\n" + MainConfig.currDevicePsw + "\n" + 44 + "\n" + Register.dopParamsScreen.Adc5WireSTextBox.Text.Replace(",", ".") + "\0";
+        }
+    }
+}

@@ -1,0 +1,28 @@
+using System;
+
+using Loader.support;
+
+namespace Loader.requests
+{
+    class Adc6WireLenRequest : ComRequest
+    {
+        public Adc6WireLenRequest()
+        {
+            update();
+        }
+
+        public override void update()
+        {
+            // okId 5 tells the shared setAdcCabelLenTextBoxValue handler to fill the sixth
+            // cable-length box.
+            okId = 5;
+            paramID = 39;
+            onGetOkCallback = Register.dopParamsScreen.setAdcCabelLenTextBoxValue;
+            onGetErrCallback = MessageBoxManager.showCanNotGetParams;
+            GetRequestStr = "$RL_GET_CONFIG" + "\n" + MainConfig.currDevicePsw + "\n" + 39 + "\0";
+            // The text is read when update runs; commas become dots so a decimal comma is sent as
+            // a dot.
+            PutRequestStr = "$RL_PUT_CONFIG" + "\n" + MainConfig.currDevicePsw + "\n" + 39 + "\n" + Register.dopParamsScreen.Adc6CabelLenTextBox.Text.Replace(",", ".") + "\0";
+        }
+    }
+}

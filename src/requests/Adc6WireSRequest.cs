@@ -1,0 +1,28 @@
+using System;
+
+using Loader.support;
+
+namespace Loader.requests
+{
+    class Adc6WireSRequest : ComRequest
+    {
+        public Adc6WireSRequest()
+        {
+            update();
+        }
+
+        public override void update()
+        {
+            // okId 5 picks the sixth wire-section box in the shared setAdcWireSTextBoxValue
+            // handler.
+            okId = 5;
+            paramID = 45;
+            onGetOkCallback = Register.dopParamsScreen.setAdcWireSTextBoxValue;
+            onGetErrCallback = MessageBoxManager.showCanNotGetParams;
+            GetRequestStr = "$RL_GET_CONFIG" + "\n" + MainConfig.currDevicePsw + "\n" + 45 + "\0";
+            // Commas become dots so a decimal comma typed by the user still reaches the device as
+            // a dot.
+            PutRequestStr = "$RL_PUT_CONFIG" + "\n" + MainConfig.currDevicePsw + "\n" + 45 + "\n" + Register.dopParamsScreen.Adc6WireSTextBox.Text.Replace(",", ".") + "\0";
+        }
+    }
+}

@@ -1,0 +1,22 @@
+using Loader.support;
+
+namespace Loader.requests
+{
+    class CanPeriodRequest : ComRequest
+    {
+        public CanPeriodRequest()
+        {
+            update();
+        }
+
+        public override void update()
+        {
+            paramID = 5;
+            onGetOkCallback = Register.dopParamsScreen.setCanFreqComboBoxValue;
+            onGetErrCallback = MessageBoxManager.showCanNotGetParams;
+            GetRequestStr = "$RL_GET_CONFIG" + "\n" + MainConfig.currDevicePsw + "\n" + 5 + "\0";
+            // The value comes from MainConfig.canFreq, so it must be set there before update.
+            PutRequestStr = "$RL_PUT_CONFIG" + "\n" + MainConfig.currDevicePsw + "\n" + 5 + "\n" + MainConfig.canFreq + "\0";
+        }
+    }
+}

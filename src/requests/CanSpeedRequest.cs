@@ -1,0 +1,22 @@
+using Loader.support;
+
+namespace Loader.requests
+{
+    class CanSpeedRequest : ComRequest
+    {
+        public CanSpeedRequest()
+        {
+            update();
+        }
+
+        public override void update()
+        {
+            paramID = 6;
+            onGetOkCallback = Register.dopParamsScreen.setCanSpeedComboBoxValue;
+            onGetErrCallback = MessageBoxManager.showCanNotGetParams;
+            GetRequestStr = "$RL_GET_CONFIG" + "\n" + MainConfig.currDevicePsw + "\n" + 6 + "\0";
+            // The value comes from MainConfig.canSpeed, so it must be set there before update.
+            PutRequestStr = "$RL_PUT_CONFIG" + "\n" +  MainConfig.currDevicePsw + "\n" + 6 + "\n" + MainConfig.canSpeed + "\0";
+        }
+    }
+}

@@ -1,0 +1,21 @@
+using Loader.support;
+
+namespace Loader.requests
+{
+    class ComPeriodRequest : ComRequest
+    {
+        public ComPeriodRequest()
+        {
+            update();
+        }
+
+        public override void update()
+        {
+            paramID = 4;
+            onGetOkCallback = Register.dopParamsScreen.setRefFreqComboBoxValue;
+            // No error callback is set here, so a failed read uses whatever the base class holds.
+            GetRequestStr = "$RL_GET_CONFIG" + "\n" + MainConfig.currDevicePsw + "\n" + 4 + "\0";
+            PutRequestStr = "$RL_PUT_CONFIG" + "\n" + MainConfig.currDevicePsw + "\n" + 4 + "\n" + MainConfig.refFreq + "\0";        
+        }
+    }
+}

@@ -1,0 +1,24 @@
+using Loader.support;
+
+namespace Loader.requests
+{
+    class In1ModeRequest : ComRequest
+    {
+        public In1ModeRequest()
+        {
+            update();
+        }
+
+        public override void update()
+        {
+            // okId 0 routes the shared setInComboBoxValue answer to the first input's combo box.
+            okId = 0;
+            paramID = 54;
+            onGetOkCallback = Register.dopParamsScreen.setInComboBoxValue;
+            onGetErrCallback = MessageBoxManager.showCanNotGetParams;
+            GetRequestStr = "$RL_GET_CONFIG" + "\n" + MainConfig.currDevicePsw + "\n" + 54 + "\0";
+            // Sends SelectedIndex, so reordering the combo box items changes the value written.
+            PutRequestStr = "$RL_PUT_CONFIG" + "\n" + MainConfig.currDevicePsw + "\n" + 54 + "\n" + Register.dopParamsScreen.In1ZoneComboBox.SelectedIndex + "\0";
+        }
+    }
+}

@@ -1,0 +1,26 @@
+using Loader.support;
+
+namespace Loader.requests
+{
+    class In2ModeRequest : ComRequest
+    {
+        public In2ModeRequest()
+        {
+            update();
+        }
+
+        public override void update()
+        {
+            // okId 1 tells the shared setInComboBoxValue handler to fill the second input's combo
+            // box.
+            okId = 1;
+            paramID = 55;
+            onGetOkCallback = Register.dopParamsScreen.setInComboBoxValue;
+            onGetErrCallback = MessageBoxManager.showCanNotGetParams;
+            GetRequestStr = "$RL_GET_CONFIG" + "\n" + MainConfig.currDevicePsw + "\n" + 55 + "\0";
+            // SelectedIndex is sent as the mode number, so the combo box order must match the
+            // device's numbering.
+            PutRequestStr = "$RL_PUT_CONFIG" + "\n" + MainConfig.currDevicePsw + "\n" + 55 + "\n" + Register.dopParamsScreen.In2ZoneComboBox.SelectedIndex + "\0";
+        }
+    }
+}

@@ -1,0 +1,23 @@
+using Loader.support;
+
+namespace Loader.requests
+{
+    class OwnerNameRequest : ComRequest
+    {
+        public OwnerNameRequest()
+        {
+            update();
+        }
+
+        public override void update()
+        {
+            // okId is never set here, so it keeps whatever the base class holds.
+            paramID = 60;
+            onGetOkCallback = Register.dopParamsScreen.setOwnerNameValue;
+            onGetErrCallback = MessageBoxManager.showCanNotGetParams;
+            GetRequestStr = "$RL_GET_CONFIG" + "\n" + MainConfig.currDevicePsw + "\n" + 60 + "\0";
+            // The owner name is sent as is, with a trailing NUL that ends the frame.
+            PutRequestStr =  "$RL_PUT_CONFIG" + "\n" + MainConfig.currDevicePsw + "\n" + 60 + "\n" + MainConfig.ownerName + "\0";
+        }
+    }
+}

@@ -1,0 +1,23 @@
+using Loader.support;
+
+namespace Loader.requests
+{
+    class RS232_1_Mode : ComRequest
+    {
+        public RS232_1_Mode()
+        {
+            update();
+        }
+
+        public override void update()
+        {
+            paramID = 65;
+            onGetOkCallback = Register.dopParamsScreen.setRs232_1_ModeComboBoxValue;
+            onGetErrCallback = MessageBoxManager.showCanNotGetParams;
+            GetRequestStr = "$RL_GET_CONFIG" + "\n" + MainConfig.currDevicePsw + "\n" + 65 + "\0";
+            // The value comes from MainConfig, so it must be stored there before update builds
+            // this string.
+            PutRequestStr = "$RL_PUT_CONFIG" + "\n" + MainConfig.currDevicePsw + "\n" + 65 + "\n" + MainConfig.rs232_1_mode + "\0";
+        }
+    }
+}

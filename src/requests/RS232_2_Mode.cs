@@ -1,0 +1,23 @@
+using Loader.support;
+
+namespace Loader.requests
+{
+    class RS232_2_Mode : ComRequest
+    {
+        public RS232_2_Mode()
+        {
+            update();
+        }
+
+        public override void update()
+        {
+            paramID = 66;
+            onGetOkCallback = Register.dopParamsScreen.setRs232_2_ModeComboBoxValue;
+            onGetErrCallback = MessageBoxManager.showCanNotGetParams;
+            GetRequestStr = "$RL_GET_CONFIG" + "\n" + MainConfig.currDevicePsw + "\n" + 66 + "\0";
+            // The value comes from MainConfig, so it must be stored there before update builds
+            // this string.
+            PutRequestStr = "$RL_PUT_CONFIG" + "\n" + MainConfig.currDevicePsw + "\n" + 66 + "\n" + MainConfig.rs232_2_mode + "\0";
+        }
+    }
+}

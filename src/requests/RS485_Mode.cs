@@ -1,0 +1,28 @@
+using Loader.screens;
+
+namespace Loader.requests
+{
+    /// <summary>
+    /// Parameter 67, bus mode. The put value comes from MainConfig.rs485_mode at the moment
+    /// update() runs.
+    /// </summary>
+    class RS485_Mode : ComRequest
+    {
+        public RS485_Mode()
+        {
+            update();
+        }
+  
+
+        public override void update()
+        {
+            paramID = 67;
+            onGetOkCallback = Register.dopParamsScreen.setRs485_ModeComboBoxValue;
+            onGetErrCallback = MessageBoxManager.showCanNotGetParams;
+
+            // The number 67 here must stay equal to paramID.
+            GetRequestStr = "$RL_GET_CONFIG" + "\n" + MainConfig.currDevicePsw + "\n" + 67 + "\0";
+            PutRequestStr = "$RL_PUT_CONFIG" + "\n" + MainConfig.currDevicePsw + "\n" + 67 + "\n" + MainConfig.rs485_mode + "\0";
+        }
+    }
+}

@@ -1,0 +1,31 @@
+using Loader.screens;
+
+namespace Loader.requests
+{
+    /// <summary>
+    /// Parameter 61, reference control, mapped to a checkbox.
+    /// </summary>
+    class RefControlRequest : ComRequest
+    {
+
+        public RefControlRequest() : base()
+        {
+            update();
+        }
+
+        public override void update()
+        {
+            okId = 0;
+            paramID = 61;
+            onGetOkCallback = Register.dopParamsScreen.setRefControlCheckBox;
+            onGetErrCallback = MessageBoxManager.showCanNotGetParams;
+
+            GetRequestStr = "$RL_GET_CONFIG" + "\n" + MainConfig.currDevicePsw + "\n" + 61 + "\0";
+
+            // The checkbox state is captured when update() runs, so update() must run again after
+            // the user toggles it. Checked is sent as 1 and unchecked as 0.
+            PutRequestStr = "$RL_PUT_CONFIG" + "\n" + MainConfig.currDevicePsw + "\n" + 61 + "\n" 
+                + (Register.dopParamsScreen.RefControlCheckBox.Checked? "1" : "0") + "\0";
+        }
+    }
+}

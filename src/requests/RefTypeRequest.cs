@@ -1,0 +1,22 @@
+using Loader.support;
+
+namespace Loader.requests
+{
+    class RefTypeRequest : ComRequest
+    {
+        public RefTypeRequest()
+        {
+            update();
+        }
+
+        public override void update()
+        {
+            paramID = 1;
+            onGetOkCallback = Register.dopParamsScreen.setRefTypeComboBoxValue;
+            onGetErrCallback = MessageBoxManager.showCanNotGetParams;
+            GetRequestStr = "$RL_GET_CONFIG" + "\n" + MainConfig.currDevicePsw + "\n" + 1 + "\0";
+            // The value comes from MainConfig.refType, so it must be set there before update.
+            PutRequestStr = "$RL_PUT_CONFIG" + "\n" + MainConfig.currDevicePsw + "\n" + 1 + "\n" + MainConfig.refType + "\0";       
+        }
+    }
+}

@@ -1,0 +1,27 @@
+using Loader.support;
+
+namespace Loader.requests
+{
+    class Sensor1NameRequest: ComRequest
+    {
+        public Sensor1NameRequest()
+        {
+            update();
+        }
+
+        public override void update()
+        {
+            // okId 0 routes the answer to the first name box through the shared
+            // setAdcNameTextBoxValue handler.
+            okId = 0;
+            paramID = 22;
+            onGetOkCallback = Register.dopParamsScreen.setAdcNameTextBoxValue;
+            onGetErrCallback = MessageBoxManager.showCanNotGetParams;
+            GetRequestStr = "$RL_GET_CONFIG\n" + MainConfig.currDevicePsw + "\n" + 22 + "\0";
+            // The name is sent unaltered, so a newline typed into it would split the frame into
+            // extra fields.
+            PutRequestStr = "$RL_PUT_CONFIG\n" + MainConfig.currDevicePsw + "\n" + 22 + "\n" + Register.dopParamsScreen.Adc1NameTextBox.Text + "\0";
+
+        }
+    }
+}

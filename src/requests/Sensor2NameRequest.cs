@@ -1,0 +1,27 @@
+using Loader.support;
+
+namespace Loader.requests
+{
+    class Sensor2NameRequest: ComRequest
+    {
+        public Sensor2NameRequest()
+        {
+            update();
+        }
+
+        public override void update()
+        {
+            // okId 1 routes the answer to the second name box through the shared
+            // setAdcNameTextBoxValue handler.
+            okId = 1;
+            paramID = 23;
+            onGetOkCallback = Register.dopParamsScreen.setAdcNameTextBoxValue;
+            onGetErrCallback = MessageBoxManager.showCanNotGetParams;
+            GetRequestStr = "$RL_GET_CONFIG\n" + MainConfig.currDevicePsw + "\n" + 23 + "\0";
+            // The name is sent unaltered, so a newline typed into it would split the frame into
+            // extra fields.
+            PutRequestStr = "$RL_PUT_CONFIG\n" + MainConfig.currDevicePsw + "\n" + 23 + "\n" + Register.dopParamsScreen.Adc2NameTextBox.Text + "\0";
+
+        }
+    }
+}

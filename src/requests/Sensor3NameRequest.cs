@@ -1,0 +1,27 @@
+using Loader.support;
+
+namespace Loader.requests
+{
+    class Sensor3NameRequest: ComRequest
+    {
+        public Sensor3NameRequest()
+        {
+            update();
+        }
+
+        public override void update()
+        {
+            // okId 2 routes the answer to the third name box through the shared
+            // setAdcNameTextBoxValue handler.
+            okId = 2;
+            paramID = 24;
+            onGetOkCallback = Register.dopParamsScreen.setAdcNameTextBoxValue;
+            onGetErrCallback = MessageBoxManager.showCanNotGetParams;
+            GetRequestStr = "$RL_GET_CONFIG\n" + MainConfig.currDevicePsw + "\n" + 24 + "\0";
+            // The name is sent unaltered, so a newline typed into it would split the frame into
+            // extra fields.
+            PutRequestStr = "$RL_PUT_CONFIG\n" + MainConfig.currDevicePsw + "\n" + 24 + "\n" + Register.dopParamsScreen.Adc3NameTextBox.Text + "\0";
+
+        }
+    }
+}

@@ -1,0 +1,27 @@
+using Loader.support;
+
+namespace Loader.requests
+{
+    class Sensor5NameRequest: ComRequest
+    {
+        public Sensor5NameRequest()
+        {
+            update();
+        }
+
+        public override void update()
+        {
+            // okId 4 routes the answer to the fifth name box through the shared
+            // setAdcNameTextBoxValue handler.
+            okId = 4;
+            paramID = 26;
+            onGetOkCallback = Register.dopParamsScreen.setAdcNameTextBoxValue;
+            onGetErrCallback = MessageBoxManager.showCanNotGetParams;
+            GetRequestStr = "$RL_GET_CONFIG\n" + MainConfig.currDevicePsw + "\n" + 26 + "\0";
+            // The name is sent unaltered, so a newline typed into it would split the frame into
+            // extra fields.
+            PutRequestStr = "$RL_PUT_CONFIG\n" + MainConfig.currDevicePsw + "\n" + 26 + "\n" + Register.dopParamsScreen.Adc5NameTextBox.Text + "\0";
+
+        }
+    }
+}

@@ -1,0 +1,27 @@
+using Loader.support;
+
+namespace Loader.requests
+{
+    class Sensor6NameRequest: ComRequest
+    {
+        public Sensor6NameRequest()
+        {
+            update();
+        }
+
+        public override void update()
+        {
+            // okId 5 routes the answer to the sixth name box through the shared
+            // setAdcNameTextBoxValue handler.
+            okId = 5;
+            paramID = 27;
+            onGetOkCallback = Register.dopParamsScreen.setAdcNameTextBoxValue;
+            onGetErrCallback = MessageBoxManager.showCanNotGetParams;
+            GetRequestStr = "$RL_GET_CONFIG\n" + MainConfig.currDevicePsw + "\n" + 27 + "\0";
+            // The name is sent unaltered, so a newline typed into it would split the frame into
+            // extra fields.
+            PutRequestStr = "$RL_PUT_CONFIG\n" + MainConfig.currDevicePsw + "\n" + 27 + "\n" + Register.dopParamsScreen.Adc6NameTextBox.Text + "\0";
+
+        }
+    }
+}

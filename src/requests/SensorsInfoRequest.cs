@@ -1,0 +1,25 @@
+using System.Windows.Forms;
+
+using Loader.support;
+
+namespace Loader.requests
+{
+    class SensorsInfoRequest : ComRequest
+    {
+        public SensorsInfoRequest()
+        {
+            update();
+        }
+
+        public override void update()
+        {
+            paramID = 33;
+            onGetOkCallback = Register.dopParamsScreen.setAdcsZonesValues;
+            onGetErrCallback = MessageBoxManager.showCanNotGetParams;
+            GetRequestStr = "$RL_GET_CONFIG" + "\n" + MainConfig.currDevicePsw + "\n" + 33 + "\0";
+            // All zone values travel in one field, mergedAdcZones, which must be built before
+            // update runs.
+            PutRequestStr = "$RL_PUT_CONFIG" + "\n" + MainConfig.currDevicePsw + "\n" + 33 + "\n" + MainConfig.mergedAdcZones + "\0";
+        }
+    }
+}

@@ -1,0 +1,22 @@
+using Loader.support;
+
+namespace Loader.requests
+{
+    class VrnRequest : ComRequest
+    {
+        public VrnRequest()
+        {
+            update();
+        }
+
+        public override void update()
+        {
+            paramID = 15;
+            onGetOkCallback = Register.dopParamsScreen.setVrnValue;
+            onGetErrCallback = MessageBoxManager.showCanNotGetParams;
+            GetRequestStr = "$RL_GET_CONFIG" + "\n" + MainConfig.currDevicePsw + "\n" + 15 + "\0";
+            // The value comes from MainConfig.vrn, so it must be set there before update.
+            PutRequestStr = "$RL_PUT_CONFIG" + "\n" + MainConfig.currDevicePsw + "\n" + 15 + "\n" + MainConfig.vrn + "\0";
+        }
+    }
+}
