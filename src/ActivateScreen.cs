@@ -92,9 +92,9 @@ namespace Loader
             string[] filenames = Directory.GetFiles(licensePath);
             foreach (string filename in filenames)
             {
-                string[] filenameArray = filename.Split('\\');
+                string[] filenameArray = filename.Split('\\', '/');
                 // A match needs the exact file name "<serial>.key"; the name is taken after the
-                // last backslash.
+                // last path separator.
                 if (filenameArray[filenameArray.Length - 1] == Register.connectedScreen.getSerialNumber() + ".key")
                 {
                     Register.debugScreen.AppendLogTextBox("File founded", true);

@@ -1,6 +1,5 @@
 using System;
 using System.Windows.Forms;
-using Loader.protocol;
 using Loader.requests;
 
 namespace Loader
@@ -136,7 +135,7 @@ namespace Loader
 			// 
 			// pictureBox5
 			// 
-			this.pictureBox5.Image = global::Loader.Properties.Resources.iQFreezeLogog;
+			this.pictureBox5.Image = global::Loader.Properties.Resources.evnoRaLogog;
 			this.pictureBox5.Location = new System.Drawing.Point(91, 20);
 			this.pictureBox5.Name = "pictureBox5";
 			this.pictureBox5.Size = new System.Drawing.Size(260, 50);

@@ -89,7 +89,7 @@ namespace Loader
 			// 
 			// pictureBox6
 			// 
-			this.pictureBox6.Image = global::Loader.Properties.Resources.iQFreezeLogog;
+			this.pictureBox6.Image = global::Loader.Properties.Resources.evnoRaLogog;
 			this.pictureBox6.Location = new System.Drawing.Point(91, 20);
 			this.pictureBox6.Name = "pictureBox6";
 			this.pictureBox6.Size = new System.Drawing.Size(260, 50);

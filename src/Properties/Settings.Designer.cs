@@ -12,5 +12,14 @@ namespace Loader.Properties {
                 return defaultInstance;
             }
         }
+        
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("time.google.com")]
+        public string TimeServer {
+            get {
+                return ((string)(this["TimeServer"]));
+            }
+        }
     }
 }

@@ -1,6 +1,5 @@
 using System;
 
-using Loader.support;
 
 namespace Loader.requests
 {

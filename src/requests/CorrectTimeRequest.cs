@@ -86,7 +86,7 @@ namespace Loader.requests
             try
             {
                 // Резолвим адрес сервера
-                addresses = Dns.GetHostEntry("time.google.com").AddressList;
+                addresses = Dns.GetHostEntry(Properties.Settings.Default.TimeServer).AddressList;
 
 
             }

@@ -1,4 +1,3 @@
-using Loader.support;
 
 namespace Loader.requests
 {

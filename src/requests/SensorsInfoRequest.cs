@@ -1,6 +1,5 @@
 using System.Windows.Forms;
 
-using Loader.support;
 
 namespace Loader.requests
 {

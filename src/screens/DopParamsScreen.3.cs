@@ -1,7 +1,6 @@
 using Loader.screens;
 using System;
 using System.Windows.Forms;
-using static Loader.Constants;
 using Newtonsoft.Json.Linq;
 using System.Collections.Generic;
 using System.Text.RegularExpressions;

@@ -6,8 +6,6 @@ using System.Windows.Forms;
 using System.Resources;
 using System.IO.Ports;
 using Newtonsoft.Json.Linq;
-using ReceiverLib;
-using ConfiguratorLogger;
 using System.Globalization;
 
 namespace Loader.screens

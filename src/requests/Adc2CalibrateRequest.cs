@@ -1,0 +1,29 @@
+using System;
+
+namespace Loader.requests
+{
+    class Adc2CalibrateRequest : ComRequest
+    {
+        public Adc2CalibrateRequest()
+        {
+            update();
+        }
+
+        public override void update()
+        {
+            // okId is passed back so the shared setCalibrateValue handler knows which channel
+            // answered; 0 is the first channel.
+            okId = 1;
+            paramID = 17;
+            onGetOkCallback = Register.dopParamsScreen.setCalibrateValue;
+            onGetErrCallback = MessageBoxManager.showCanNotGetParams;
+            
+            GetRequestStr = "$RL_GET_CONFIG" + "\n" + MainConfig.currDevicePsw + "\n" + 17 + "\0";
+
+            // The value is read from the text box at update time, and commas become dots so a
+            // locale decimal comma reaches the device as a dot.
+            PutRequestStr = "$RL_CALIBRATE_ADC" + "\n" + MainConfig.currDevicePsw + "\n" +
+                2 + "\n" + Register.dopParamsScreen.Adc2CalibrateTextBox.Text.Replace(",", ".");
+        }
+    }
+}

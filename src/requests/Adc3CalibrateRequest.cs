@@ -1,0 +1,29 @@
+using System;
+
+namespace Loader.requests
+{
+    class Adc3CalibrateRequest : ComRequest
+    {
+        public Adc3CalibrateRequest()
+        {
+            update();
+        }
+
+        public override void update()
+        {
+            // okId is passed back so the shared setCalibrateValue handler knows which channel
+            // answered; 0 is the first channel.
+            okId = 2;
+            paramID = 18;
+            onGetOkCallback = Register.dopParamsScreen.setCalibrateValue;
+            onGetErrCallback = MessageBoxManager.showCanNotGetParams;
+            
+            GetRequestStr = "$RL_GET_CONFIG" + "\n" + MainConfig.currDevicePsw + "\n" + 18 + "\0";
+
+            // The value is read from the text box at update time, and commas become dots so a
+            // locale decimal comma reaches the device as a dot.
+            PutRequestStr = "$RL_CALIBRATE_ADC" + "\n" + MainConfig.currDevicePsw + "\n" +
+                3 + "\n" + Register.dopParamsScreen.Adc3CalibrateTextBox.Text.Replace(",", ".");
+        }
+    }
+}
