@@ -79,9 +79,17 @@ namespace Loader.Tests
             while (!condition())
             {
                 if (DateTime.Now > end)
-                    throw new TimeoutException("Condition not met; messages: " + string.Join(" | ", Messages));
+                    throw new TimeoutException("Condition not met; messages: " + string.Join(" | ", Messages) + "; device got: " + string.Join(" ", device.received.ToArray()) + "; log: " + log());
                 Thread.Sleep(50);
             }
+        }
+
+        /// <summary>
+        /// The program's own debug log.
+        /// </summary>
+        public string log()
+        {
+            return get(() => field<Control>(Register.debugScreen, "LogTextBox").Text);
         }
 
         /// <summary>
@@ -115,8 +123,13 @@ namespace Loader.Tests
             waitFor(() => device.received.Contains("$RL_GET_CONFIG") && !Register.comPortManager.isItFirstStack && Register.connectedScreen.Visible);
         }
 
+        /// <summary>
+        /// Forgets what earlier tests left: dialog answers, messages and the program's log, whose
+        /// text box slows every request down as it grows.
+        /// </summary>
         public void reset()
         {
+            run(() => Register.debugScreen.clearLog());
             lock (messages)
             {
                 messages.Clear();
@@ -206,7 +219,6 @@ namespace Loader.Tests
         /// </summary>
         private void answerDialogs(object sender, EventArgs e)
         {
-            answered.RemoveWhere(form => !form.Visible);
             foreach (Form form in Application.OpenForms.Cast<Form>().ToList())
             {
                 if (!form.Visible || answered.Contains(form))
@@ -215,8 +227,21 @@ namespace Loader.Tests
                 if (action == null)
                     continue;
                 answered.Add(form);
+                form.VisibleChanged += forget;
                 Register.mainForm.BeginInvoke(action);
             }
+        }
+
+        /// <summary>
+        /// A hidden form is answered again when it shows again, however soon.
+        /// </summary>
+        private void forget(object sender, EventArgs e)
+        {
+            Form form = (Form)sender;
+            if (form.Visible)
+                return;
+            answered.Remove(form);
+            form.VisibleChanged -= forget;
         }
 
         private Action getAnswer(Form form)
