@@ -123,11 +123,16 @@ namespace Loader.stubs
             USBClass.onDeviceChanged(true);
         }
 
+        /// <summary>
+        /// Pulled out, it stays out: a reboot under way does not bring it back.
+        /// </summary>
         public void unplug()
         {
             lock (plugged)
             {
                 plugged.Remove(this);
+                if (rebootTimer != null)
+                    rebootTimer.Dispose();
             }
             USBClass.onDeviceChanged(false);
         }

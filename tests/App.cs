@@ -98,7 +98,7 @@ namespace Loader.Tests
         /// </summary>
         internal void connect(Action<StandInDevice> setup = null, bool waitForRead = true)
         {
-            foreach (StandInDevice plugged in StandInDevice.getPlugged())
+            foreach (StandInDevice plugged in StandInDevice.getPlugged().Concat(new[] { device }))
                 plugged.unplug();
             waitFor(() => Register.disconnectScreen.Visible && ConnectionChecker.portName == null);
             run(() =>
