@@ -27,7 +27,7 @@ namespace Loader.Tests
 
             Assert.Contains("Приложение уже запущено", app.Messages);
             Assert.Same(first, Register.mainForm);
-            Assert.Single(Application.OpenForms.Cast<Form>().Where(form => form is MainForm));
+            Assert.Single(Application.OpenForms.Cast<Form>(), form => form is MainForm);
         }
 
         [Fact]
