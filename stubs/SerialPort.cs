@@ -59,10 +59,7 @@ namespace Loader
             {
                 received.AddRange(reply);
             }
-            if (context != null)
-                context.Post(raiseDataReceived, null);
-            else
-                ThreadPool.QueueUserWorkItem(raiseDataReceived);
+            context.Post(raiseDataReceived, null);
         }
 
         public new string ReadExisting()

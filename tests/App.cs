@@ -28,7 +28,6 @@ namespace Loader.Tests
 
         internal StandInDevice device;
         private readonly List<string> messages = new List<string>();
-        private readonly Dictionary<string, string> answers = new Dictionary<string, string>();
         private readonly Queue<string> files = new Queue<string>();
         private readonly List<KeyValuePair<Type, Action<Form>>> formActions = new List<KeyValuePair<Type, Action<Form>>>();
         private readonly HashSet<Form> answered = new HashSet<Form>();
@@ -133,7 +132,6 @@ namespace Loader.Tests
             lock (messages)
             {
                 messages.Clear();
-                answers.Clear();
                 files.Clear();
                 formActions.Clear();
             }
@@ -147,15 +145,6 @@ namespace Loader.Tests
         public void waitForMessage(string part, int timeout = 20000)
         {
             waitUntil(() => Messages.Any(message => message.Contains(part)), timeout);
-        }
-
-        /// <summary>
-        /// The button the next message box that contains part is answered with: Ok, Yes, No,
-        /// Cancel. Others get Yes or Ok.
-        /// </summary>
-        public void answer(string part, string button)
-        {
-            lock (messages) answers[part] = button;
         }
 
         /// <summary>
@@ -253,9 +242,8 @@ namespace Loader.Tests
                 {
                     string text = field<string>(form, "msgbox_text");
                     messages.Add(text);
-                    string button = answers.Where(answer => text.Contains(answer.Key)).Select(answer => answer.Value).FirstOrDefault();
-                    if (button == null)
-                        button = field<MessageBoxButtons>(form, "msgbox_buttons") == MessageBoxButtons.YesNo ? "Yes" : "Ok";
+                    // Yes to a question, Ok to anything else.
+                    string button = field<MessageBoxButtons>(form, "msgbox_buttons") == MessageBoxButtons.YesNo ? "Yes" : "Ok";
                     return () => call(form, button + "Click", null, EventArgs.Empty);
                 }
                 if (type == "DialogForm")
