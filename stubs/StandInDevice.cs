@@ -133,6 +133,7 @@ namespace Loader.stubs
                 plugged.Remove(this);
                 if (rebootTimer != null)
                     rebootTimer.Dispose();
+                rebootTimer = null;
             }
             USBClass.onDeviceChanged(false);
         }
@@ -301,20 +302,28 @@ namespace Loader.stubs
 
         /// <summary>
         /// The device leaves USB at once and is back a second later, with the firmware last put
-        /// on it.
+        /// on it; not before the program has handled its removal, as a real device's restart
+        /// takes seconds.
         /// </summary>
         private void reboot()
         {
             unplug();
-            rebootTimer = new Timer(state =>
+            Timer timer = null;
+            timer = rebootTimer = new Timer(state => USBClass.afterDeviceEvents(() =>
             {
+                lock (plugged)
+                {
+                    if (rebootTimer != timer)
+                        return;
+                    rebootTimer = null;
+                }
                 if (nextFirmwareVersion != null)
                 {
                     firmwareVersion = nextFirmwareVersion;
                     nextFirmwareVersion = null;
                 }
                 plug();
-            }, null, 1000, Timeout.Infinite);
+            }), null, 1000, Timeout.Infinite);
         }
 
         /// <summary>

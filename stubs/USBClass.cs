@@ -71,6 +71,22 @@ namespace Loader
             return list.Count > 0;
         }
 
+        /// <summary>
+        /// Runs the action on the UI thread once the device events raised before it are handled.
+        /// </summary>
+        public static void afterDeviceEvents(Action action)
+        {
+            USBClass usb;
+            lock (registered)
+            {
+                usb = registered.Count > 0 ? registered[0] : null;
+            }
+            if (usb == null)
+                action();
+            else
+                usb.window.BeginInvoke(action);
+        }
+
         public static void onDeviceChanged(bool attached)
         {
             List<USBClass> listeners;

@@ -107,6 +107,10 @@ namespace Loader.Tests
         public void Correct_time_sets_the_device_clock_and_reboots()
         {
             Properties.Settings.Default["TimeServer"] = "127.0.0.1";
+            // The device keeps UTC, whatever this machine's time zone.
+            string zone = Environment.GetEnvironmentVariable("TZ");
+            Environment.SetEnvironmentVariable("TZ", "Europe/Moscow");
+            TimeZoneInfo.ClearCachedData();
             try
             {
                 app.connect();
@@ -114,24 +118,34 @@ namespace Loader.Tests
                 app.run(() => App.click(screen.CorrectTimeButton));
 
                 app.waitForMessage("Параметры успешно изменены");
-                Assert.InRange(app.device.clock, DateTimeOffset.Now.ToUnixTimeSeconds() - 60, DateTimeOffset.Now.ToUnixTimeSeconds());
+                Assert.InRange(app.device.clock, DateTimeOffset.UtcNow.ToUnixTimeSeconds() - 60, DateTimeOffset.UtcNow.ToUnixTimeSeconds());
                 app.waitFor(() => app.device.received.Count(command => command == "$RL_GET_INFO") == 2);
             }
             finally
             {
                 Properties.Settings.Default.Reload();
+                Environment.SetEnvironmentVariable("TZ", zone);
+                TimeZoneInfo.ClearCachedData();
             }
         }
 
         [Fact]
         public void Without_the_time_server_no_time_is_sent()
         {
-            app.connect();
+            Properties.Settings.Default["TimeServer"] = "time.invalid";
+            try
+            {
+                app.connect();
 
-            app.run(() => App.click(screen.CorrectTimeButton));
+                app.run(() => App.click(screen.CorrectTimeButton));
 
-            Assert.DoesNotContain("$RL_CORRECT_TIME", app.device.received);
-            Assert.Equal(0, app.device.clock);
+                Assert.DoesNotContain("$RL_CORRECT_TIME", app.device.received);
+                Assert.Equal(0, app.device.clock);
+            }
+            finally
+            {
+                Properties.Settings.Default.Reload();
+            }
         }
 
         [Fact]

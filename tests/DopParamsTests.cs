@@ -94,6 +94,20 @@ namespace Loader.Tests
             Assert.DoesNotContain("Датчики", tabs());
             Assert.False(app.get(() => screen.RefTypeComboBox.Enabled));
             Assert.False(app.get(() => screen.Adc3EnableCheckBox.Enabled));
+
+            // Sensors 3 to 6 are for licence 1 only, even on a six-sensor device.
+            app.connect(device =>
+            {
+                device.licenseType = 2;
+                for (int id = 24; id <= 27; id++)
+                    device.config[id] = "";
+            });
+            Assert.Equal(new[] { false, false, false, false }, app.get(() => screen.AdcEnableCheckBoxList.Skip(2).Select(box => box.Checked || box.Enabled).ToArray()));
+            Assert.Equal(2, app.get(() => App.field<TabControl>(screen, "AdcControlTabControl").TabPages.Count));
+
+            app.connect();
+            Assert.Equal(new[] { true, true, true, true }, app.get(() => screen.AdcEnableCheckBoxList.Skip(2).Select(box => box.Checked && box.Enabled).ToArray()));
+            Assert.Equal(6, app.get(() => App.field<TabControl>(screen, "AdcControlTabControl").TabPages.Count));
         }
 
         [Fact]

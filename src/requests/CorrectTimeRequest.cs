@@ -36,9 +36,8 @@ namespace Loader.requests
             // timestamp.
             var serialHashmdBytes = System.Text.Encoding.Default.GetBytes(Functions.GetMd5Hash(Register.connectedScreen.SerialNumber.Text));
 
-            // The sent value comes from the local clock, not from the network time. The network
-            // query serves only as a reachability gate.
-            var unixTimestampNowBytes = BitConverter.GetBytes((int)(DateTime.Now.Subtract(new DateTime(1970, 1, 1, 0, 0, 0, DateTimeKind.Utc))).TotalSeconds);
+            // The device keeps UTC: the server's time is sent as Unix time.
+            var unixTimestampNowBytes = BitConverter.GetBytes((int)(now.Subtract(new DateTime(1970, 1, 1, 0, 0, 0, DateTimeKind.Utc))).TotalSeconds);
 
             for (int i = 0; i < unixTimestampNowBytes.Length; i++)
             {
@@ -140,8 +139,7 @@ namespace Loader.requests
             var networkDateTime = (new DateTime(1900, 1, 1, 0, 0, 0, DateTimeKind.Utc))
                 .AddMilliseconds((Int64)milliseconds);
 
-            // Returned in local time. Only the year field is used by the caller.
-            return networkDateTime.ToLocalTime();
+            return networkDateTime;
         }
 
         // Смена порядка байтов

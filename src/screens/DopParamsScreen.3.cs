@@ -273,24 +273,6 @@ namespace Loader.screens {
             hideTabPage(debugTabPage);
             hideTabPage(csvTabPage);
 
-            // For license types above 1, setpoint control and channels 3 to 6 are disabled and
-            // hidden.
-            if (MainConfig.licenseType > 1) {
-                RefTypeLabel.Enabled = false;
-                RefTypeComboBox.Enabled = false;
-                SetpointControlTabControl.Enabled = false;
-                // Setting Checked to false raises AdcEnableCheckBox_CheckedChanged, which clears
-                // that channel's fields and marks its parameters as changed.
-                Adc3EnableCheckBox.Checked = Adc3EnableCheckBox.Enabled = false;
-                Adc4EnableCheckBox.Checked = Adc4EnableCheckBox.Enabled = false;
-                Adc5EnableCheckBox.Checked = Adc5EnableCheckBox.Enabled = false;
-                Adc6EnableCheckBox.Checked = Adc6EnableCheckBox.Enabled = false;
-                hideMobileBlockTabPage(tabPageAdc3);
-                hideMobileBlockTabPage(tabPageAdc4);
-                hideMobileBlockTabPage(tabPageAdc5);
-                hideMobileBlockTabPage(tabPageAdc6);
-            };
-
             // Device types 0 and 1 get no ADC pages. Type 2 has channels 1 to 2 and type 3 has
             // channels 1 to 6.
             if (MainConfig.iqfDeviceType <= 1) {
@@ -339,6 +321,24 @@ namespace Loader.screens {
                 showMobileBlockTabPage(tabPageAdc4);
                 showMobileBlockTabPage(tabPageAdc5);
                 showMobileBlockTabPage(tabPageAdc6);
+            };
+
+            // For license types above 1, setpoint control and channels 3 to 6 are disabled and
+            // hidden.
+            if (MainConfig.licenseType > 1) {
+                RefTypeLabel.Enabled = false;
+                RefTypeComboBox.Enabled = false;
+                SetpointControlTabControl.Enabled = false;
+                // Setting Checked to false raises AdcEnableCheckBox_CheckedChanged, which clears
+                // that channel's fields and marks its parameters as changed.
+                Adc3EnableCheckBox.Checked = Adc3EnableCheckBox.Enabled = false;
+                Adc4EnableCheckBox.Checked = Adc4EnableCheckBox.Enabled = false;
+                Adc5EnableCheckBox.Checked = Adc5EnableCheckBox.Enabled = false;
+                Adc6EnableCheckBox.Checked = Adc6EnableCheckBox.Enabled = false;
+                hideMobileBlockTabPage(tabPageAdc3);
+                hideMobileBlockTabPage(tabPageAdc4);
+                hideMobileBlockTabPage(tabPageAdc5);
+                hideMobileBlockTabPage(tabPageAdc6);
             };
 
             // The Datacold 500, Datacold 600 and TOUCHPRINT modes are offered on RS232-2 only for
