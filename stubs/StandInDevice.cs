@@ -311,12 +311,9 @@ namespace Loader.stubs
             Timer timer = null;
             timer = rebootTimer = new Timer(state => USBClass.afterDeviceEvents(() =>
             {
-                lock (plugged)
-                {
-                    if (rebootTimer != timer)
-                        return;
-                    rebootTimer = null;
-                }
+                // Pulled out meanwhile, it stays out.
+                if (rebootTimer != timer)
+                    return;
                 if (nextFirmwareVersion != null)
                 {
                     firmwareVersion = nextFirmwareVersion;

@@ -76,15 +76,10 @@ namespace Loader
         /// </summary>
         public static void afterDeviceEvents(Action action)
         {
-            USBClass usb;
             lock (registered)
             {
-                usb = registered.Count > 0 ? registered[0] : null;
+                registered[0].window.BeginInvoke(action);
             }
-            if (usb == null)
-                action();
-            else
-                usb.window.BeginInvoke(action);
         }
 
         public static void onDeviceChanged(bool attached)
