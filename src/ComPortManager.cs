@@ -491,21 +491,38 @@ namespace Loader
                 if (readStr.Length == 0)
                     return;
 
+                // A reply may come in several pieces; it is handled once it is whole.
+                readBuffer += readStr;
+                if (!isAnswerComplete(readBuffer))
+                    return;
+
                 // Closing before handling the reply lets the next sendRequest, often called from
                 // inside the callback, reopen the port.
                 Close();
 
-                Register.debugScreen.AppendLogTextBox("rec: " + readStr, true);
+                Register.debugScreen.AppendLogTextBox("rec: " + readBuffer, true);
 
                 // The callback may send the next request synchronously, so progress is computed
                 // from the request current after that chain step.
-                currentRequest.callback(readStr);
+                currentRequest.callback(readBuffer);
                 checkStateForAnswer();
             }
             catch (Exception ex)
             {
                Register.debugScreen.AppendLogTextBox("onDataReceived exception " + ex.Message, false);
             }
+        }
+
+        /// <summary>
+        /// A reply is whole once its closing zero has come; the answer to a read that carries bytes
+        /// after a zero, which may be zeros too, once all of those and the closing zero have.
+        /// </summary>
+        private bool isAnswerComplete(string answer)
+        {
+            int zero = answer.IndexOf('\0');
+            if (currentRequest.AnswerDataLength > 0 && !currentRequest.IsGetComplete && answer.StartsWith("$RL_OK") && zero >= 0)
+                return answer.Length - zero - 1 > currentRequest.AnswerDataLength;
+            return answer.EndsWith("\0");
         }
         #endregion
 
@@ -567,8 +584,7 @@ namespace Loader
 
         /// <summary>
         /// Finds COM port names of USB devices whose Enum key matches the VID and PID, keeping only
-        /// ports that exist right now. Any missing "Device Parameters" key makes OpenSubKey return
-        /// null and the lookup throw.
+        /// ports that exist right now. An entry without a "Device Parameters" key is passed over.
         /// </summary>
         public static  List<string> ComPortNames(String VID, String PID)
         {
@@ -592,7 +608,7 @@ namespace Loader
                         {
                             Microsoft.Win32.RegistryKey rk4 = rk3.OpenSubKey(s2);
                             Microsoft.Win32.RegistryKey rk5 = rk4.OpenSubKey("Device Parameters");
-                            String portName = (String)rk5.GetValue("Name");
+                            String portName = rk5 == null ? null : (String)rk5.GetValue("Name");
                             if (portName != null)
                             {
                                 if (Array.Exists(SerialPort.GetPortNames(), element => element.StartsWith(portName)))
@@ -600,10 +616,16 @@ namespace Loader
                                     comPortNames.Add(portName);
                                 }
                             }
+                            if (rk5 != null)
+                                rk5.Close();
+                            rk4.Close();
                         }
+                        rk3.Close();
                     }
                 }
+                rk2.Close();
             }
+            rk1.Close();
             return comPortNames;
         }
 

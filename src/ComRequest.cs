@@ -39,6 +39,12 @@ namespace Loader
         protected Action<ComRequest> onPutErrCallback = MessageBoxManager.showCanNotPutParams;
 
         protected int okId = -1;
+
+        /// <summary>
+        /// Set where the answer to the read is a number, a zero and this many bytes (parameter 56, a
+        /// memory sector), so that a zero among those bytes does not end the reply.
+        /// </summary>
+        protected int answerDataLength = 0;
         public string RequestStr
         {
             get { return requestStr; }
@@ -98,6 +104,12 @@ namespace Loader
         public int OkId
         {
             get { return okId; }
+        }
+
+        public int AnswerDataLength
+        {
+            get { return answerDataLength; }
+            set { answerDataLength = value; }
         }
 
         protected string answer;

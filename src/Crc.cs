@@ -17,7 +17,8 @@ namespace Loader
 
         public uint calcCrc32ByByteArr(byte[] byteArr, uint lastSrc = 0)
         {
-            int length = byteArr.Length;
+            // Rounds the length up to whole 32-bit words; the tail stays zero.
+            int length = (int)Math.Ceiling(byteArr.Length / 4.0) * 4;
             byte[] data = new byte[length];
 
             for (int i = 0; i < data.Length; i++)
@@ -60,10 +61,10 @@ namespace Loader
 
         public uint calcCrc32(string str, uint lastSrc = 0)
         {
-            // Rounds the length up to whole 32-bit words, e.g. 5 characters give 8 bytes. The tail
+            // Rounds the encoded length up to whole 32-bit words, e.g. 5 bytes give 8. The tail
             // stays zero, so the words are zero-padded.
-            int length = (int)Math.Ceiling(str.Length / 4.0) * 4;
             byte[] bytes = Encoding.Default.GetBytes(str);
+            int length = (int)Math.Ceiling(bytes.Length / 4.0) * 4;
             byte[] data = new byte[length];
 
             for (int i = 0; i < data.Length; i++)

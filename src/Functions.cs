@@ -171,8 +171,8 @@ namespace Loader
 
         public static IEnumerable<UserControl> GetAllScreens(Control control, Type type)
         {
-            // Cast throws on enumeration if any child at any level is not a UserControl.
-            var controls = control.Controls.Cast<UserControl>();
+            // Only UserControls are listed and searched; other children are passed over.
+            var controls = control.Controls.OfType<UserControl>();
             return controls.SelectMany(ctrl => GetAllScreens(ctrl, type)).Concat(controls).Where(c => c.GetType() == type);
         }
 

@@ -13,6 +13,7 @@ namespace Loader
 
         protected override void OnShown(EventArgs e)
         {
+            base.OnShown(e);
             // From now on, any close other than the OK button exits the whole application.
             FormClosing += new FormClosingEventHandler(onClosingForm);
         }

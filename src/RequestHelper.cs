@@ -36,11 +36,13 @@ namespace Loader {
 		}
 
 		/// <summary>
-		/// A received answer stops the timer and is stored without NULs; no callback is invoked.
+		/// A received answer stops the timer and goes to the success callback without NULs.
 		/// </summary>
 		private void onDataReceived(ComRequest obj) {
 			this.answerTimer.Stop();
 			this.answer = obj.Answer.Replace("\0", "");
+			if (this.onSuccessCallback != null)
+				this.onSuccessCallback(this.answer);
 		}
 
 		private void onError(ComRequest obj) {
@@ -50,13 +52,12 @@ namespace Loader {
 		}
 
 		/// <summary>
-		/// On timeout the success callback is called with the text "Timeout", not the error
-		/// callback.
+		/// On timeout the error callback is called with the text "Timeout".
 		/// </summary>
 		private void OnAnswerTimerTicked(Object sender, EventArgs e) {
 			this.answerTimer.Stop();
-			if (this.onSuccessCallback != null)
-				this.onSuccessCallback("Timeout");
+			if (this.onErrorCallback != null)
+				this.onErrorCallback("Timeout");
 		}
 	}
 }

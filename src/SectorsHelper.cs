@@ -34,6 +34,7 @@ namespace Loader
         private void requestSector()
         {
             ComRequest comRequest = new ComRequest(null, "$RL_GET_DATA" + "\n" + MainConfig.currDevicePsw + "\n" + current + "\0", onSectorAnswerOk, onSectorAnswerErr);
+            comRequest.AnswerDataLength = SectorSize;
             Register.comPortManager.sendRequest(comRequest);
         }
 

@@ -5,21 +5,14 @@ namespace Loader
     static class TmpHelper
     {
         /// <summary>
-        /// Writes each sector to sector_N.bin in the working directory. Any write failure is
-        /// swallowed, so later files may be missing.
+        /// Writes each sector to sector_N.bin in the working directory; a write failure reaches
+        /// the caller.
         /// </summary>
         public static void saveSectors(byte [][] sectors)
         {
-            try
+            for (int i=0; i < sectors.Length; i++)
             {
-                for (int i=0; i < sectors.Length; i++)
-                {
-                    System.IO.File.WriteAllBytes("sector_" + i + ".bin", sectors[i]);
-                }
-            }
-            catch(Exception)
-            {
-
+                System.IO.File.WriteAllBytes("sector_" + i + ".bin", sectors[i]);
             }
         }
 

@@ -1,21 +1,23 @@
 /*
  * Stand-in for the serial link to the device. No device is on this machine, and Mono's SerialPort
  * can neither open a pty nor raise DataReceived. This class hides only the members ComPortManager
- * uses on the link and carries the bytes to the stand-in device on PortName. Each reply is queued
- * and DataReceived is raised through the synchronization context the port was made on, the UI
- * thread's: Mono's WinForms can't draw from two threads at once, and the reply callbacks show
- * message boxes.
+ * uses on the link and carries the bytes to the stand-in device on PortName. Each reply comes back
+ * in the device's 64-byte USB packets, and DataReceived is raised for each through the
+ * synchronization context the port was made on, the UI thread's: Mono's WinForms can't draw from
+ * two threads at once, and the reply callbacks show message boxes.
  */
 using Loader.stubs;
 using System;
 using System.Collections.Generic;
 using System.IO.Ports;
+using System.Linq;
 using System.Threading;
 
 namespace Loader
 {
     class SerialPort : System.IO.Ports.SerialPort
     {
+        private const int PacketSize = 64;
         private SynchronizationContext context = SynchronizationContext.Current;
         private List<byte> received = new List<byte>();
         private bool isOpen;
@@ -55,11 +57,10 @@ namespace Loader
             if (reply == null || reply.Length == 0)
                 return;
 
-            lock (received)
+            for (int i = 0; i < reply.Length; i += PacketSize)
             {
-                received.AddRange(reply);
+                context.Post(raiseDataReceived, reply.Skip(i).Take(PacketSize).ToArray());
             }
-            context.Post(raiseDataReceived, null);
         }
 
         public new string ReadExisting()
@@ -72,9 +73,18 @@ namespace Loader
             }
         }
 
-        private void raiseDataReceived(object state)
+        /// <summary>
+        /// A packet that comes while the port is closed is lost.
+        /// </summary>
+        private void raiseDataReceived(object packet)
         {
-            if (isOpen && DataReceived != null)
+            if (!isOpen)
+                return;
+            lock (received)
+            {
+                received.AddRange((byte[])packet);
+            }
+            if (DataReceived != null)
                 DataReceived(this, null);
         }
     }

@@ -1,7 +1,7 @@
 /*
  * Stand-in for the time server CorrectTimeRequest asks before it corrects the device's clock: no
- * network is here. A small SNTP server on UDP 127.0.0.1:123 that answers each request with this
- * machine's current time; the TimeServer setting points the program at it.
+ * network is here. A small SNTP server on UDP 127.0.0.1:123 and [::1]:123 that answers each
+ * request with this machine's current time; the TimeServer setting points the program at it.
  */
 using System;
 using System.Net;
@@ -14,10 +14,16 @@ namespace Loader.stubs
     {
         public static void start()
         {
+            start(IPAddress.Loopback);
+            start(IPAddress.IPv6Loopback);
+        }
+
+        private static void start(IPAddress address)
+        {
             UdpClient server;
             try
             {
-                server = new UdpClient(new IPEndPoint(IPAddress.Loopback, 123));
+                server = new UdpClient(new IPEndPoint(address, 123));
             }
             catch (SocketException)
             {

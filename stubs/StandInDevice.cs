@@ -325,7 +325,8 @@ namespace Loader.stubs
 
         /// <summary>
         /// A logged-memory sector as parsers.Sector reads it: a 64-byte head record, then 32-byte
-        /// base records five minutes apart, each sealed with its CRC16; the rest is erased (0xFF).
+        /// base records five minutes apart, each sealed with its CRC16 in its last two bytes; the
+        /// rest is erased (0xFF).
         /// </summary>
         private byte[] buildSector(int index)
         {
@@ -341,7 +342,7 @@ namespace Loader.stubs
             {
                 writeBits(head, 42 * 8 + i * 30, 30, start - RecordTimeBase);
             }
-            seal(head, 61);
+            seal(head, 62);
             head.CopyTo(sector, 0);
 
             for (int r = 0; r < RecordsPerSector; r++)

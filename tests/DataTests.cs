@@ -1,3 +1,4 @@
+using Loader.entity;
 using Loader.parsers;
 using Loader.screens;
 using Loader.stubs;
@@ -106,7 +107,8 @@ namespace Loader.Tests
         [Fact]
         public void Correct_time_sets_the_device_clock_and_reboots()
         {
-            Properties.Settings.Default["TimeServer"] = "127.0.0.1";
+            // An IPv6 address, as a server name may resolve to first.
+            Properties.Settings.Default["TimeServer"] = "::1";
             // The device keeps UTC, whatever this machine's time zone.
             string zone = Environment.GetEnvironmentVariable("TZ");
             Environment.SetEnvironmentVariable("TZ", "Europe/Moscow");
@@ -141,6 +143,11 @@ namespace Loader.Tests
 
                 Assert.DoesNotContain("$RL_CORRECT_TIME", app.device.received);
                 Assert.Equal(0, app.device.clock);
+
+                // A server that does not answer.
+                Properties.Settings.Default["TimeServer"] = "127.0.0.2";
+                app.run(() => App.click(screen.CorrectTimeButton));
+                Assert.DoesNotContain("$RL_CORRECT_TIME", app.device.received);
             }
             finally
             {
@@ -149,7 +156,7 @@ namespace Loader.Tests
         }
 
         [Fact]
-        public void Sectors_keep_only_records_whose_checksum_holds()
+        public void Sectors_keep_only_records_whose_checksum_holds_and_read_each_field()
         {
             byte[] data = new StandInDevice("COM9").sectors[0];
             Sector sector = new Sector(data);
@@ -163,12 +170,25 @@ namespace Loader.Tests
             Assert.Null(new Sector(Enumerable.Repeat((byte)0xFF, StandInDevice.SectorSize).ToArray()).HeadRecord);
             Assert.Null(new Sector(new byte[StandInDevice.SectorSize]).BaseRecords);
             Assert.Throws<SectorSizeException>(() => new Sector(new byte[100]));
+
+            // After the sensor block, from body bit 128: three DR bits, seven 2-bit fields, then
+            // BATV, most significant bit first. A date of 30 set bits is past 2038.
+            byte[] record = new byte[32];
+            for (int bit = 0; bit < 30; bit++)
+                Functions.setBit(record, bit, true);
+            for (int bit = 0; bit < 11; bit++)
+                Functions.setBit(record, 32 + 145 + bit, (126 >> (10 - bit) & 1) == 1);
+            BaseRecord parsed = new BaseRecord(record);
+            Assert.Equal(12.6m, parsed.Batv);
+            Assert.Equal((1L << 30) - 1 + 1420070400, parsed.Timestamp);
         }
 
         [Fact]
-        public void The_checksum_is_crc16_arc()
+        public void The_checksums_are_crc16_arc_and_crc32_over_zero_padded_words()
         {
             Assert.Equal(0xBB3D, Checksum.ComputeCrc16(Encoding.ASCII.GetBytes("123456789")));
+            Crc crc = new Crc();
+            Assert.Equal(crc.calcCrc32ByByteArr(new byte[] { 1, 2, 3, 4, 5, 0, 0, 0 }), crc.calcCrc32ByByteArr(new byte[] { 1, 2, 3, 4, 5 }));
         }
     }
 }

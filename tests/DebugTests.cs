@@ -61,6 +61,25 @@ namespace Loader.Tests
         }
 
         [Fact]
+        public void A_command_answers_its_success_callback_and_one_left_unanswered_its_error_callback()
+        {
+            app.connect();
+            string answer = null;
+            string error = null;
+            RequestHelper helper = app.get(() => new RequestHelper());
+
+            app.run(() => helper.processCommand("$RL_TEST\n" + App.Password + "\0", 500, text => answer = text, text => error = text));
+            app.waitFor(() => answer != null);
+            Assert.Equal("", answer);
+
+            // The device reboots without an answer.
+            app.run(() => helper.processCommand("$RL_REBOOT\n" + App.Password + "\0", 500, text => answer = text, text => error = text));
+            app.waitFor(() => error != null);
+            Assert.Equal("Timeout", error);
+            Assert.Equal("", answer);
+        }
+
+        [Fact]
         public void Exported_settings_import_into_another_device()
         {
             app.connect(device =>
@@ -87,6 +106,7 @@ namespace Loader.Tests
             Assert.Equal("E111EE11", json["VRN"].ToString().TrimEnd('\0'));
             Assert.Null(json["OWNER_NAME"]);
             Assert.NotNull(json["MOBILESETTINGS"]);
+            Assert.NotNull(app.get(() => Register.dopParamsScreen.settingJson["OWNER_NAME"]));
 
             app.connect();
             app.chooseFile(path);

@@ -52,7 +52,8 @@ namespace Loader.Tests
                     device.config[22] = "Кузов";
                     device.config[61] = "1";
                     device.config[71] = "19200";
-                    device.config[33] = "57";
+                    // Zero bytes after a value are padding.
+                    device.config[33] = "57\0";
                     device.mobileSettings[0] = 1 | 25 << 2;
                     Array.Copy(BitConverter.GetBytes((short)-250), 0, device.mobileSettings, 2, 2);
                     device.mobileSettings[54] = 90;
@@ -108,6 +109,34 @@ namespace Loader.Tests
             app.connect();
             Assert.Equal(new[] { true, true, true, true }, app.get(() => screen.AdcEnableCheckBoxList.Skip(2).Select(box => box.Checked && box.Enabled).ToArray()));
             Assert.Equal(6, app.get(() => App.field<TabControl>(screen, "AdcControlTabControl").TabPages.Count));
+        }
+
+        [Fact]
+        public void A_unit_model_with_a_fixed_can_speed_shows_the_same_one_when_read_and_when_chosen()
+        {
+            app.connect(device => device.config[1] = Array.IndexOf(RefTypeList.refTypeList, "Carrier Xarios").ToString());
+            Assert.Equal("Carrier Xarios", app.get(() => screen.RefTypeComboBox.Text));
+            string speed = app.get(() => screen.CanSpeedComboBox.Text);
+
+            app.run(() =>
+            {
+                screen.RefTypeComboBox.SelectedIndex = 1;
+                screen.RefTypeComboBox.SelectedItem = "Carrier Xarios";
+            });
+            Assert.Equal(speed, app.get(() => screen.CanSpeedComboBox.Text));
+            Assert.False(app.get(() => screen.CanSpeedComboBox.Enabled));
+        }
+
+        [Fact]
+        public void A_port_mode_the_device_type_lacks_leaves_no_selection_and_apply_goes_on()
+        {
+            app.run(() => screen.RS232_2_ModeComboBox.SelectedIndex = 0);
+            // Datacold 500 is for device type 1 only.
+            app.connect(device => device.config[66] = "2");
+            Assert.Equal(-1, app.get(() => screen.RS232_2_ModeComboBox.SelectedIndex));
+
+            app.run(() => App.click(screen.ApplyMainButton));
+            app.waitForMessage("Параметры успешно изменены");
         }
 
         [Fact]

@@ -22,6 +22,7 @@ namespace Loader.Tests
         {
             MainForm first = Register.mainForm;
             Assert.True(app.get(() => first.Visible));
+            Assert.Equal(new UserControl[] { Register.disconnectScreen }, app.get(() => Functions.GetAllScreens(first, typeof(DisconnectScreen)).ToArray()));
 
             app.run(() => typeof(Program).GetMethod("Main", BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, null));
 

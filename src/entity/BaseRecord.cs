@@ -100,7 +100,9 @@ namespace Loader.entity
             this.sp3 = (decimal) (this.getIntFromBits(recordBytes, 118, 10)) / 10 - 30;
             // From here the fields are taken sequentially from the front of recordArr, and each
             // call shortens it. Inserting or reordering a call shifts every later field. These
-            // reads start at bit 0 of the body, not after the fixed-offset fields above.
+            // reads start at bit 128 of the body, after the fixed-offset fields above, and end at
+            // the validity flags at bit 199.
+            getArrayPart(ref recordArr, 128);
             this.dr = getArrayPart(ref recordArr, 1)[0];
             this.dr2 = getArrayPart(ref recordArr, 1)[0];
             this.dr3 = getArrayPart(ref recordArr, 1)[0];

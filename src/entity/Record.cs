@@ -80,7 +80,7 @@ namespace Loader.entity
         {
             // 1420070400 is the Unix time for 2015-01-01 00:00 UTC, so stored dates count seconds
             // from that point.
-            return getIntFromBits(data, startIndexInArr, bitCount) + 1420070400;
+            return (long)getIntFromBits(data, startIndexInArr, bitCount) + 1420070400;
         }
 
         protected void traceBits(bool[] arr)

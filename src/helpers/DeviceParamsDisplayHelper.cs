@@ -14,6 +14,7 @@ namespace Loader.helpers
     /// </summary>
     class DeviceParamsDisplayHelper
     {
+        private static readonly Font font = new Font("Arial", 8);
         protected DataGridView grid;
 
         protected Dictionary<string, string> titlesMap;
@@ -55,9 +56,7 @@ namespace Loader.helpers
             this.grid.AutoSizeRowsMode = DataGridViewAutoSizeRowsMode.None;
             this.grid.AllowUserToResizeRows = false;
 
-            // A new Font is created on every fill and assigned to the shared default cell style.
-            // Earlier instances are not disposed here.
-            Font font = new Font("Arial", 8);
+            // One Font serves every fill.
             this.grid.DefaultCellStyle.Font = font;
 
             string[] keysToHide = new string[] { "ADC1ERR", "ADC2ERR", "ADC3ERR", "ADC4ERR", "ADC5ERR", "ADC6ERR", "BTNAME" };

@@ -41,14 +41,13 @@ namespace Loader.parsers
             const int headersRecordSize = 32 * 2;
 
             int n = 0;
-            // Only 63 of each 64 bytes are read and checksummed; the last byte of every slot is
-            // left out.
-            byte[] array = new byte[headersRecordSize - 1];
+            // The checksum covers the whole 64-byte slot, its CRC16 in the last two bytes.
+            byte[] array = new byte[headersRecordSize];
             // Slots start at 0, 64, 128 ... 4032, so 64 slots are tried, and the first match wins.
             for (; n + headersRecordSize <= sectorSize; n += headersRecordSize)
             {
                 stream.Position = n;
-                stream.Read(array, 0, headersRecordSize - 1);
+                stream.Read(array, 0, headersRecordSize);
 
                 bool isHeaderRecordNonPresent = array.All(singleByte => singleByte == 0);
                 ushort crc16 = Checksum.ComputeCrc16(array.ToArray());

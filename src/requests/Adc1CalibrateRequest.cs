@@ -24,7 +24,7 @@ namespace Loader.requests
             // The value is read from the text box at update time, and commas become dots so a
             // locale decimal comma reaches the device as a dot.
             PutRequestStr = "$RL_CALIBRATE_ADC" + "\n" + MainConfig.currDevicePsw + "\n" +
-                1 + "\n" + Register.dopParamsScreen.Adc1CalibrateTextBox.Text.Replace(",", ".");
+                1 + "\n" + Register.dopParamsScreen.Adc1CalibrateTextBox.Text.Replace(",", ".") + "\0";
         }
     }
 }

@@ -32,7 +32,7 @@ namespace Loader.requests
             // Throws NullReferenceException at Length below if the resource is missing.
             var newBootloaderBytes = (byte[])Properties.Resources.ResourceManager.GetObject(res);
 
-            var timestampInSeconds = (int)(DateTime.Now.Subtract(new DateTime(1970, 1, 1, 0, 0, 0, DateTimeKind.Utc))).TotalSeconds;
+            var timestampInSeconds = (int)(DateTime.UtcNow.Subtract(new DateTime(1970, 1, 1, 0, 0, 0, DateTimeKind.Utc))).TotalSeconds;
 
 
             // The header announces the image length and the current Unix time, then a NUL byte.

@@ -25,8 +25,8 @@ namespace Loader.requests
             onGetErrCallback = onAnswerErr;
 
             DateTime now = GetNetworkTime();
-            // GetNetworkTime returns default(DateTime), year 1, on DNS failure. In that case no
-            // request bytes are built.
+            // GetNetworkTime returns default(DateTime), year 1, when the server can't be resolved
+            // or doesn't answer. In that case no request bytes are built.
             if(now.Year == 1)
             {
                 Console.WriteLine("Error");
@@ -100,22 +100,29 @@ namespace Loader.requests
             var ip = new IPEndPoint(addresses[0], 123);
 
             // Создаём UDP сокет и настраиваем таймауты
-            using (var socket = new Socket(AddressFamily.InterNetwork, SocketType.Dgram, ProtocolType.Udp))
+            using (var socket = new Socket(ip.AddressFamily, SocketType.Dgram, ProtocolType.Udp))
             {
+                try
+                {
+                    // Подсоединяемся к серверу
+                    socket.Connect(ip);
+                    // The timeout is set before Receive, so an unanswered query throws after 3 s
+                    // instead of blocking forever.
+                    socket.ReceiveTimeout = 3000;
 
-                // Подсоединяемся к серверу
-                socket.Connect(ip);
-                // The timeout is set before Receive, so an unanswered query throws after 3 s
-                // instead of blocking forever. That exception is not caught here.
-                socket.ReceiveTimeout = 3000;
 
+                    // Отправляем UDP пакет серверу
+                    socket.Send(ntpData);
 
-                // Отправляем UDP пакет серверу
-                socket.Send(ntpData);
-
-                // Получаем ответ
-                socket.Receive(ntpData);
-                socket.Close();
+                    // Получаем ответ
+                    socket.Receive(ntpData);
+                    socket.Close();
+                }
+                catch (SocketException)
+                {
+                    // No answer, like a failed resolution, yields default(DateTime).
+                    return new DateTime();
+                }
             }
 
             // The transmit timestamp occupies bytes 40 to 47 of the 48-byte NTP reply.

@@ -30,6 +30,7 @@ namespace Loader.requests
         public override void update()
         {
             paramID = 56;
+            answerDataLength = Length;
             onGetOkCallback = onGetMobileSettingsAnswerOk;
             onGetErrCallback = MessageBoxManager.showCanNotGetParams;
             GetRequestStr = "$RL_GET_CONFIG" + "\n" + MainConfig.currDevicePsw + "\n" + 56 + "\0";

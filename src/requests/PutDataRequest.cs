@@ -28,7 +28,7 @@ namespace Loader.requests
             onGetOkCallback = putDataOkAnswer;
             onGetErrCallback = MessageBoxManager.showCanNotPutData;
 
-            var timestampInSeconds = (int)(DateTime.Now.Subtract(new DateTime(1970, 1, 1, 0, 0, 0, DateTimeKind.Utc))).TotalSeconds;
+            var timestampInSeconds = (int)(DateTime.UtcNow.Subtract(new DateTime(1970, 1, 1, 0, 0, 0, DateTimeKind.Utc))).TotalSeconds;
 
             // The header, as BootloaderBuildRequest builds it, announces the image length and the
             // current Unix time; the image bytes follow it.

@@ -23,7 +23,7 @@ namespace Loader.screens
             }
             else if (RefTypeComboBox.Text == "Carrier Xarios")
             {
-                CanSpeedComboBox.SelectedIndex = CanSpeedComboBox.Items.IndexOf("125 кб/сек");
+                CanSpeedComboBox.SelectedIndex = CanSpeedComboBox.Items.IndexOf("250 кб/сек");
                 Register.comPortManager.setParamNotChanged(6);
                 CanSpeedComboBox.Enabled = false;
             }
@@ -788,7 +788,7 @@ namespace Loader.screens
 
             String text = comRequest.Answer;
 
-            MainConfig.mergedAdcZones = Convert.ToInt32(text);
+            MainConfig.mergedAdcZones = Convert.ToInt32(text.Replace("\0", ""));
 
             for (int i = 0; i < 6; i++)
             {
@@ -854,9 +854,9 @@ namespace Loader.screens
 
             if (temp.Text == "")
             {
-                setApplyButtonEnableStatus(false);
                 MessageBoxManager.adcNameEmpty(id + 1);
                 temp.Text = AdcNameDefaultValue + (id + 1);
+                setApplyButtonEnableStatus(false);
                 temp.Focus();
             }
             else
@@ -895,9 +895,9 @@ namespace Loader.screens
             }
             catch (Exception)
             {
-                setApplyButtonEnableStatus(false);
                 MessageBoxManager.showWrongAdcCabelLen(id + 1);
                 temp.Text = AdcCabelLenDefaultValue;
+                setApplyButtonEnableStatus(false);
                 temp.Focus();
             }
         }
@@ -931,10 +931,10 @@ namespace Loader.screens
             }
             catch (Exception)
             {
-                // An invalid value disables Apply, restores the default value and keeps focus on
+                // An invalid value restores the default value, disables Apply and keeps focus on
                 // the box before showing the message.
-                setApplyButtonEnableStatus(false);
                 temp.Text = AdcWireSDefaultValue;
+                setApplyButtonEnableStatus(false);
                 temp.Focus();
                 MessageBoxManager.showWrongAdcWireS(id + 1);
             }

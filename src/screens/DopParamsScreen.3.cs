@@ -35,9 +35,9 @@ namespace Loader.screens {
                 // AdcCalibrateTextBoxList.
                 Register.comPortManager.onParamsChanged(16 + id);
             } catch (Exception) {
-                setApplyButtonEnableStatus(false);
                 MessageBoxManager.showWrongAdcCalibrate(id + 1);
                 s.Text = AdcCalibrateDefaultValue;
+                setApplyButtonEnableStatus(false);
                 s.Focus();
             }
         }
@@ -138,7 +138,7 @@ namespace Loader.screens {
         }
         private void RS232_2_ModeComboBox_SelectedIndexChanged(object sender, EventArgs e) {
             setApplyButtonEnableStatus(true);
-            string currValue = Register.dopParamsScreen.RS232_2_ModeComboBox.SelectedItem.ToString();
+            string currValue = (string)Register.dopParamsScreen.RS232_2_ModeComboBox.SelectedItem;
             for (int i = 0; i < Rs232_2ModeList.rs232_2ModeList.Length; i++) {
                 if (currValue == Rs232_2ModeList.rs232_2ModeList[i]) { MainConfig.rs232_2_mode = i; break; };
             }
@@ -149,9 +149,9 @@ namespace Loader.screens {
             int cntMaircomSelection = 0;
             // At most one of the three ports may be in MAIRCOM mode. A conflict blocks the write
             // and leaves Apply enabled.
-            if (Register.dopParamsScreen.RS485_ModeComboBox.SelectedItem.ToString() == "MAIRCOM") { cntMaircomSelection++; };
-            if (Register.dopParamsScreen.RS232_1_ModeComboBox.SelectedItem.ToString() == "MAIRCOM") { cntMaircomSelection++; };
-            if (Register.dopParamsScreen.RS232_2_ModeComboBox.SelectedItem.ToString() == "MAIRCOM") { cntMaircomSelection++; };
+            if ((string)Register.dopParamsScreen.RS485_ModeComboBox.SelectedItem == "MAIRCOM") { cntMaircomSelection++; };
+            if ((string)Register.dopParamsScreen.RS232_1_ModeComboBox.SelectedItem == "MAIRCOM") { cntMaircomSelection++; };
+            if ((string)Register.dopParamsScreen.RS232_2_ModeComboBox.SelectedItem == "MAIRCOM") { cntMaircomSelection++; };
             if (cntMaircomSelection > 1) {
                 MessageBoxManager.showWrongMaircomm();
                 Register.dopParamsScreen.setApplyButtonEnableStatus(true);
@@ -210,9 +210,7 @@ namespace Loader.screens {
                         }
                     }
                     for (int j = 0; j < AdcControlTabControl.TabPages.Count; j++) {
-                        // This selects the first page whose name matches its own position, not the
-                        // page of channel i.
-                        if (AdcControlTabControl.TabPages[j].Name == "tabPageAdc" + (j + 1)) {
+                        if (AdcControlTabControl.TabPages[j].Name == "tabPageAdc" + (i + 1)) {
                             AdcControlTabControl.SelectedIndex = j;
                             break;
                         }
@@ -235,7 +233,7 @@ namespace Loader.screens {
                         }
                     }
                     for (int j = 0; j < SetpointControlTabControl.TabPages.Count; j++) {
-                        if (SetpointControlTabControl.TabPages[j].Name == "tabPageSetpoint" + (j + 1)) {
+                        if (SetpointControlTabControl.TabPages[j].Name == "tabPageSetpoint" + (i + 1)) {
                             SetpointControlTabControl.SelectedIndex = j;
                             break;
                         }
@@ -251,8 +249,8 @@ namespace Loader.screens {
             // reference value and Apply is disabled.
             if (MainConfig.canFreq < MainConfig.refFreq) {
                 MessageBoxManager.showWrongCanFreq();
-                setApplyButtonEnableStatus(false);
                 CanFreqComboBox.Text = RefFreqComboBox.Text;
+                setApplyButtonEnableStatus(false);
                 return;
             }
 
@@ -576,11 +574,11 @@ namespace Loader.screens {
             try {
                 // Only an upper bound of 102.3 is checked. The TextChanged filter strips '-', so
                 // the value cannot be negative.
-                if (Convert.ToSingle(s.Text) > 102.3) { throw new Exception(); };
+                if (Convert.ToSingle(s.Text) > 102.3f) { throw new Exception(); };
                 Register.comPortManager.onParamsChanged(56);
             } catch (Exception) {
-                setApplyButtonEnableStatus(false);
                 s.Text = SetpointDeviationTemperatureDefaultValue;
+                setApplyButtonEnableStatus(false);
                 s.Focus();
                 MessageBoxManager.showWrongSetpointDeviationTemperature(id + 1);
             }
@@ -613,8 +611,8 @@ namespace Loader.screens {
                 if (value > 50.000 || value < -50.0) { throw new Exception(); };
                 Register.comPortManager.onParamsChanged(56);
             } catch (Exception) {
-                setApplyButtonEnableStatus(false);
                 s.Text = SetpointMinAllowableTemperatureDefaultValue;
+                setApplyButtonEnableStatus(false);
                 s.Focus();
                 MessageBoxManager.showWrongSetpointAllowableTemperature(id + 1);
             }
@@ -637,8 +635,8 @@ namespace Loader.screens {
                 if (value > 50.000 || value < -50.0) { throw new Exception(); };
                 Register.comPortManager.onParamsChanged(56);
             } catch (Exception) {
-                setApplyButtonEnableStatus(false);
                 s.Text = SetpointMaxAllowableTemperatureDefaultValue;
+                setApplyButtonEnableStatus(false);
                 s.Focus();
                 MessageBoxManager.showWrongSetpointAllowableTemperature(id + 1);
             }

@@ -63,7 +63,7 @@ namespace Loader.screens
                 // An empty box also lands in the catch, because Convert.ToSingle throws a
                 // FormatException on "". Only the upper bound is checked here; the TextChanged
                 // filter strips '-', so a negative value cannot be typed.
-                if (Convert.ToSingle(textBox.Text) > 102.3)
+                if (Convert.ToSingle(textBox.Text) > 102.3f)
                 {
                     throw new Exception();
                 }
@@ -73,8 +73,8 @@ namespace Loader.screens
             }
             catch (Exception ex)
             {
-                setApplyButtonEnableStatus(false);
                 textBox.Text = AdcDeviationTemperatureDefaultValue;
+                setApplyButtonEnableStatus(false);
                 textBox.Focus();
                 MessageBoxManager.showWrongAdcDeviationTemperature(adcModuleIndex + 1);
             }
@@ -117,8 +117,8 @@ namespace Loader.screens
             }
             catch (Exception ex)
             {
-                setApplyButtonEnableStatus(false);
                 textBox.Text = AdcMinAllowableTemperatureDefaultValue;
+                setApplyButtonEnableStatus(false);
                 textBox.Focus();
                 MessageBoxManager.showWrongAdcAllowableTemperature(adcModuleIndex + 1);
             }
@@ -160,8 +160,8 @@ namespace Loader.screens
             }
             catch (Exception ex)
             {
-                setApplyButtonEnableStatus(false);
                 textBox.Text = AdcMaxAllowableTemperatureDefaultValue;
+                setApplyButtonEnableStatus(false);
                 textBox.Focus();
                 MessageBoxManager.showWrongAdcAllowableTemperature(adcModuleIndex + 1);
             }
@@ -197,8 +197,8 @@ namespace Loader.screens
             }
             catch (Exception ex)
             {
-                setApplyButtonEnableStatus(false);
                 AfztMaxValueTextBox.Text = AfztMaxDefaultValue;
+                setApplyButtonEnableStatus(false);
                 AfztMaxValueTextBox.Focus();
                 MessageBoxManager.showWrongMaxAfztMaxValue();
             }
@@ -233,8 +233,8 @@ namespace Loader.screens
             }
             catch (Exception ex)
             {
-                setApplyButtonEnableStatus(false);
                 BatvMinValueTextBox.Text = BatvMinDefaultValue;
+                setApplyButtonEnableStatus(false);
                 BatvMinValueTextBox.Focus();
                 MessageBoxManager.showWrongBatvMinValue();
             }
@@ -323,12 +323,16 @@ namespace Loader.screens
             settingJson[ConfigParamIdList.getParamsNameByID(comRequest.ParamID)] = comRequest.Answer;
         }
         /// <summary>
-        /// There is no isItFirstStack guard here, so the value set by setAdcSyncCheckBox while
-        /// loading also marks parameter 69 as changed.
+        /// The value set by setAdcSyncCheckBox while loading is kept, but like the reference
+        /// checkbox it marks nothing as changed.
         /// </summary>
         private void AdcSyncCheckBox_CheckedChanged(object sender, EventArgs e)
         {
             MainConfig.adcSync = AdcSyncCheckBox.Checked == true ? 1 : 0;
+            if (Register.comPortManager.isItFirstStack)
+            {
+                return;
+            }
 
             Register.dopParamsScreen.setApplyButtonEnableStatus(true);
             Register.comPortManager.onParamsChanged(69);
