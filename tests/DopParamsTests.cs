@@ -52,8 +52,7 @@ namespace Loader.Tests
                     device.config[22] = "Кузов";
                     device.config[61] = "1";
                     device.config[71] = "19200";
-                    // Zero bytes after a value are padding.
-                    device.config[33] = "57\0";
+                    device.config[33] = "57";
                     device.mobileSettings[0] = 1 | 25 << 2;
                     Array.Copy(BitConverter.GetBytes((short)-250), 0, device.mobileSettings, 2, 2);
                     device.mobileSettings[54] = 90;

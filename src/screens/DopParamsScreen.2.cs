@@ -788,7 +788,7 @@ namespace Loader.screens
 
             String text = comRequest.Answer;
 
-            MainConfig.mergedAdcZones = Convert.ToInt32(text.Replace("\0", ""));
+            MainConfig.mergedAdcZones = Convert.ToInt32(text);
 
             for (int i = 0; i < 6; i++)
             {
