@@ -304,7 +304,7 @@ namespace Loader
 
             Register.connectedScreen.showState(true, "Опрос устройства:", 5);
             // The port itself is opened lazily by the first sendRequest.
-            this.BaudRate = 1843200;
+            this.BaudRate = MainConfig.baudRate;
             PortName = ConnectionChecker.portName;
 
             //нужно только один раз запросить. сброс нужен на написание с нуля всего конфига. т.к. при повторном

@@ -52,7 +52,7 @@ namespace Loader
                 adc(record.Adc4, record.IsAdc4Valid), adc(record.Adc5, record.IsAdc5Valid), adc(record.Adc6, record.IsAdc6Valid),
                 record.IsFValid ? (object)record.F : "ERR", record.Connect, record.Mt, record.Mt2, record.Mt3, record.Sp, record.Sp2, record.Sp3,
                 record.Dr, record.Dr2, record.Dr3, record.Rpm, record.Conf, record.Conf2, record.Conf3,
-                record.State, record.State2, record.State3, record.Batv, record.Azft,
+                record.State, record.State2, record.State3, record.Batv, record.Afzt,
                 record.AlCount, record.Al1, record.Al2, record.Al3 };
             return String.Join(Separator, values);
         }

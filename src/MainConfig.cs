@@ -2,7 +2,7 @@ namespace Loader
 {
     class MainConfig
     {
-        public const int buardrate = 1843200;        
+        public const int baudRate = 1843200;        
         /// <summary>
         /// Kept as four-digit hex strings without a prefix.
         /// </summary>

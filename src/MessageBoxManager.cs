@@ -166,7 +166,7 @@ namespace Loader
             MessageBox.Show("\"" + label1 +"\" секции #" + setpointID + " не может быть больше \"" + label2 + "\"", " ", MessageBoxButtons.OK, MessageBoxIcon.Error);
         }
 
-        public static void showWrongФвсAllowableTemperatureValue(string label1, string label2, int adcID)
+        public static void showWrongAdcAllowableTemperatureValue(string label1, string label2, int adcID)
         {
             MessageBox.Show("\"" + label1 + "\" датчика #" + adcID + " не может быть больше \"" + label2 + "\"", " ", MessageBoxButtons.OK, MessageBoxIcon.Error);
         }
@@ -185,14 +185,14 @@ namespace Loader
             MessageBox.Show("Выход за пределы допустимого диапазона (0; 102) для секции #" + setpointID, " ", MessageBoxButtons.OK, MessageBoxIcon.Error);
         }
 
-        public static void showWrongAdcAllowableTemperature(int setpointID)
+        public static void showWrongAdcAllowableTemperature(int adcID)
         {
-            MessageBox.Show("Выход за пределы допустимого диапазона (-50; 50) для датчика #" + setpointID, " ", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            MessageBox.Show("Выход за пределы допустимого диапазона (-50; 50) для датчика #" + adcID, " ", MessageBoxButtons.OK, MessageBoxIcon.Error);
         }
 
-        public static void showWrongAdcDeviationTemperature(int setpointID)
+        public static void showWrongAdcDeviationTemperature(int adcID)
         {
-            MessageBox.Show("Выход за пределы допустимого диапазона (0; 102) для датчика #" + setpointID, " ", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            MessageBox.Show("Выход за пределы допустимого диапазона (0; 102) для датчика #" + adcID, " ", MessageBoxButtons.OK, MessageBoxIcon.Error);
         }
 
 

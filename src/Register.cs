@@ -15,7 +15,7 @@ namespace Loader
         public static ChangeDevicePswForm changeDevicePswForm;
         public static ChangeBtPswForm changeBtPswForm;
         public static ConnectionChecker connectionChecker;
-        public static MobileSettingsForm conrolDopForm;
+        public static MobileSettingsForm mobileSettingsForm;
         public static UpdateChecker updateChecker;
         public static ExportSettingForm exportSettingForm;
 

@@ -334,7 +334,7 @@ namespace Loader.Tests
             Assert.Contains("Датчик 1: ", text);
             Assert.Contains("макс. " + 5.5, text);
             Assert.Contains("Температура ОЖ не выше, C: 95", text);
-            Assert.False(app.get(() => Register.conrolDopForm.Visible));
+            Assert.False(app.get(() => Register.mobileSettingsForm.Visible));
         }
 
         /// <summary>

@@ -48,7 +48,7 @@ namespace Loader.entity
         private int state2;
         private int state3;
         private decimal batv;
-        private decimal azft;
+        private decimal afzt;
         private int alCount;
         private int al1;
         private int al2;
@@ -117,8 +117,8 @@ namespace Loader.entity
             this.state3 = getInt16FromBitsArray(getArrayPart(ref recordArr, 2));
             // An 11-bit value is packed into a short and divided by 10. For example, raw 125 gives
             // 12.5. The top bits of the short stay zero, so the result is never negative.
-            this.batv = getTemperatureAzftBitsArray(getArrayPart(ref recordArr, 11));
-            this.azft = getTemperatureAzftBitsArray(getArrayPart(ref recordArr, 11));
+            this.batv = getTemperatureAfztBitsArray(getArrayPart(ref recordArr, 11));
+            this.afzt = getTemperatureAfztBitsArray(getArrayPart(ref recordArr, 11));
             // Eight bits give a value from 0 to 255. Because the short's sign bit is never set,
             // the value is never negative.
             this.alCount = getInt16FromBitsArray(getArrayPart(ref recordArr, 8));
@@ -158,7 +158,7 @@ namespace Loader.entity
         /// The input array is reversed in place. The caller's array changes, which is harmless here
         /// because getArrayPart always returns a fresh copy.
         /// </summary>
-        protected decimal getTemperatureAzftBitsArray(bool[] bits)
+        protected decimal getTemperatureAfztBitsArray(bool[] bits)
         {
             Array.Reverse(bits);
             Byte[] bytes = new byte[2];
@@ -362,10 +362,10 @@ namespace Loader.entity
             set { batv = value; }
         }
 
-        public decimal Azft
+        public decimal Afzt
         {
-            get { return azft; }
-            set { azft = value; }
+            get { return afzt; }
+            set { afzt = value; }
         }
 
         public int AlCount

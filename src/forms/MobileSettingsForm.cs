@@ -14,7 +14,7 @@ namespace Loader.forms
         public MobileSettingsForm()
         {
             InitializeComponent();
-            Register.conrolDopForm = this;
+            Register.mobileSettingsForm = this;
         }
 
         protected override void OnShown(EventArgs e)

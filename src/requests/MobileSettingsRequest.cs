@@ -63,8 +63,8 @@ namespace Loader.requests
                 screen.setAdcMinAllowableTemperatureValueTextBox(i, getMin(settings, 3 + i));
                 screen.setAdcMaxAllowableTemperatureValueTextBox(i, getMax(settings, 3 + i));
             }
-            screen.setAfztMaxValueTextBoxTextBox(getAfztMax(settings));
-            screen.setBatvMinValueTextBoxTextBox(getBatvMin(settings));
+            screen.setAfztMaxValueTextBox(getAfztMax(settings));
+            screen.setBatvMinValueTextBox(getBatvMin(settings));
 
             Register.comPortManager.getParamsStackRequests();
             screen.settingJson[ConfigParamIdList.getParamsNameByID(comRequest.ParamID)] = Functions.ByteArrayToString(settings);

@@ -65,22 +65,22 @@ namespace Loader.screens {
             int id = AdcEnableCheckBoxList.IndexOf((CheckBox)sender);
             CheckBox currentCheckBox = sender as CheckBox;
             TextBox temperatureNameTB = AdcNameTextBoxList[id];
-            TextBox wireSTB = AdcCabelLenTextBoxList[id];
+            TextBox cabelLenTB = AdcCabelLenTextBoxList[id];
             ComboBox temperatureZoneCB = AdcZoneComboBoxList[id];
-            TextBox wireLenTB = AdcWireSTextBoxList[id];
+            TextBox wireSTB = AdcWireSTextBoxList[id];
             temperatureNameTB.Enabled = currentCheckBox.Checked;
-            wireSTB.Enabled = currentCheckBox.Checked;
+            cabelLenTB.Enabled = currentCheckBox.Checked;
             temperatureZoneCB.Enabled = currentCheckBox.Checked;
-            wireLenTB.Enabled = currentCheckBox.Checked;
+            wireSTB.Enabled = currentCheckBox.Checked;
             if (!currentCheckBox.Checked) {
                 temperatureNameTB.Text = "";
+                cabelLenTB.Text = "";
                 wireSTB.Text = "";
-                wireLenTB.Text = "";
                 temperatureZoneCB.SelectedIndex = -1;
             } else {
                 temperatureNameTB.Text = AdcNameDefaultValue + (id + 1);
-                wireSTB.Text = AdcCabelLenDefaultValue;
-                wireLenTB.Text = AdcWireSDefaultValue;
+                cabelLenTB.Text = AdcCabelLenDefaultValue;
+                wireSTB.Text = AdcWireSDefaultValue;
                 temperatureZoneCB.SelectedIndex = AdcZoneDefaultValue;
             }
             // Each channel has three parameter ids, at base 22, 40 and 34 plus the channel index.
@@ -217,7 +217,7 @@ namespace Loader.screens {
                     }
                     AdcMaxAllowableTemperatureValueTextBoxList[i].Focus();
                     setApplyButtonEnableStatus(true);
-                    MessageBoxManager.showWrongФвсAllowableTemperatureValue(AdcMinAllowableTemperatureValueLabel.Text, AdcMaxAllowableTemperatureValueLabel.Text, i + 1);
+                    MessageBoxManager.showWrongAdcAllowableTemperatureValue(AdcMinAllowableTemperatureValueLabel.Text, AdcMaxAllowableTemperatureValueLabel.Text, i + 1);
                     return;
                 }
             }

@@ -80,14 +80,14 @@ namespace Loader.screens
             }
         }
 
-        public void setAdcMinAllowableTemperatureValueTextBox(int setpointID, double value)
+        public void setAdcMinAllowableTemperatureValueTextBox(int adcID, double value)
         {
             if (InvokeRequired)
             {
-                this.Invoke(new Action<int, double>(setAdcMinAllowableTemperatureValueTextBox), new object[] { setpointID, value });
+                this.Invoke(new Action<int, double>(setAdcMinAllowableTemperatureValueTextBox), new object[] { adcID, value });
                 return;
             }
-            AdcMinAllowableTemperatureValueTextBoxList[setpointID].Text = "" + value;
+            AdcMinAllowableTemperatureValueTextBoxList[adcID].Text = "" + value;
         }
 
         private void AdcMinAllowableTemperatureValueTextBox_TextChanged(object sender, EventArgs e)
@@ -124,14 +124,14 @@ namespace Loader.screens
             }
         }
 
-        public void setAdcMaxAllowableTemperatureValueTextBox(int setpointID, double value)
+        public void setAdcMaxAllowableTemperatureValueTextBox(int adcID, double value)
         {
             if (InvokeRequired)
             {
-                this.Invoke(new Action<int, double>(setAdcMaxAllowableTemperatureValueTextBox), new object[] { setpointID, value });
+                this.Invoke(new Action<int, double>(setAdcMaxAllowableTemperatureValueTextBox), new object[] { adcID, value });
                 return;
             }
-            AdcMaxAllowableTemperatureValueTextBoxList[setpointID].Text = "" + value;
+            AdcMaxAllowableTemperatureValueTextBoxList[adcID].Text = "" + value;
         }
 
         private void AdcMaxAllowableTemperatureValueTextBox_TextChanged(object sender, EventArgs e)
@@ -171,7 +171,7 @@ namespace Loader.screens
         /// Unlike the ADC setters, this one has no Invoke guard, so it has to be called on the UI
         /// thread.
         /// </summary>
-        public void setAfztMaxValueTextBoxTextBox(int value)
+        public void setAfztMaxValueTextBox(int value)
         {
             AfztMaxValueTextBox.Text = "" + value;
         }
@@ -204,7 +204,7 @@ namespace Loader.screens
             }
         }
 
-        public void setBatvMinValueTextBoxTextBox(double value)
+        public void setBatvMinValueTextBox(double value)
         {
             BatvMinValueTextBox.Text = "" + value;
         }
@@ -242,7 +242,7 @@ namespace Loader.screens
        
         private void ControlDopButton_Click(object sender, EventArgs e)
         {
-            Register.conrolDopForm.ShowDialog();
+            Register.mobileSettingsForm.ShowDialog();
         }
 
         public void setRefControlCheckBox(ComRequest comRequest)

@@ -210,7 +210,7 @@ namespace Loader.screens
             text = Convert.ToInt64(text).ToString();
 
 
-            int temp = Convert.ToInt32(text);
+            int refType = Convert.ToInt32(text);
 
             Register.dopParamsScreen.RefTypeComboBox.Items.Clear();
 
@@ -239,11 +239,11 @@ namespace Loader.screens
             }
             else
             {
-                if (temp == 15)
+                if (refType == 15)
                 {
                     Register.dopParamsScreen.RefTypeComboBox.Items.Add("SuperSnow");
                 }
-                else if (temp == 16)
+                else if (refType == 16)
                 {
                     Register.dopParamsScreen.RefTypeComboBox.Items.Add("SuperCool");
                 }
@@ -269,7 +269,7 @@ namespace Loader.screens
 
             // A model number beyond the known list falls back to the first entry, and the
             // connected screen is not updated.
-            if (temp >= RefTypeList.refTypeList.Length)
+            if (refType >= RefTypeList.refTypeList.Length)
             {
                 Register.dopParamsScreen.RefTypeComboBox.SelectedIndex = 0;
             }
@@ -277,7 +277,7 @@ namespace Loader.screens
             {
                 // FindString matches by prefix. It yields -1, leaving nothing selected, when the
                 // reported model is absent from the list just built.
-                Register.dopParamsScreen.RefTypeComboBox.SelectedIndex = Register.dopParamsScreen.RefTypeComboBox.FindString(RefTypeList.refTypeList[temp]);
+                Register.dopParamsScreen.RefTypeComboBox.SelectedIndex = Register.dopParamsScreen.RefTypeComboBox.FindString(RefTypeList.refTypeList[refType]);
                 Register.connectedScreen.setRefType(text);
             }
 
@@ -836,12 +836,12 @@ namespace Loader.screens
 
         private void AdcNameTextBox_TextChanged(object sender, EventArgs e)
         {
-            TextBox temp = (TextBox)sender;
+            TextBox textBox = (TextBox)sender;
             // id is the zero-based sensor index within AdcNameTextBoxList.
-            int id = AdcNameTextBoxList.IndexOf(temp);
+            int id = AdcNameTextBoxList.IndexOf(textBox);
 
             setApplyButtonEnableStatus(true);
-            temp.Text = Regex.Replace(temp.Text, "[^а-яА-Яa-zA-Z0-9]", "");
+            textBox.Text = Regex.Replace(textBox.Text, "[^а-яА-Яa-zA-Z0-9]", "");
         }
         /// <summary>
         /// An empty name is rejected: Apply is disabled, the default name with the 1-based sensor
@@ -849,15 +849,15 @@ namespace Loader.screens
         /// </summary>
         private void AdcNameTextBox_Validateing(object sender, System.ComponentModel.CancelEventArgs e)
         {
-            TextBox temp = (TextBox)sender;
-            int id = AdcNameTextBoxList.IndexOf(temp);
+            TextBox textBox = (TextBox)sender;
+            int id = AdcNameTextBoxList.IndexOf(textBox);
 
-            if (temp.Text == "")
+            if (textBox.Text == "")
             {
                 MessageBoxManager.adcNameEmpty(id + 1);
-                temp.Text = AdcNameDefaultValue + (id + 1);
+                textBox.Text = AdcNameDefaultValue + (id + 1);
                 setApplyButtonEnableStatus(false);
-                temp.Focus();
+                textBox.Focus();
             }
             else
             {
@@ -868,23 +868,23 @@ namespace Loader.screens
         private void AdcCabelLenTextBox_TextChanged(object sender, EventArgs e)
         {
             setApplyButtonEnableStatus(true);
-            TextBox temp = (TextBox)sender;
-            int id = AdcCabelLenTextBoxList.IndexOf(temp);
+            TextBox textBox = (TextBox)sender;
+            int id = AdcCabelLenTextBoxList.IndexOf(textBox);
 
-            temp.Text = Regex.Replace(temp.Text, "[^0-9\\.\\,]+", "");
+            textBox.Text = Regex.Replace(textBox.Text, "[^0-9\\.\\,]+", "");
         }
         private void AdcCabelLenTextBox_Validateing(object sender, System.ComponentModel.CancelEventArgs e)
         {
-            TextBox temp = (TextBox)sender;
-            int id = AdcCabelLenTextBoxList.IndexOf(temp);
+            TextBox textBox = (TextBox)sender;
+            int id = AdcCabelLenTextBoxList.IndexOf(textBox);
 
             try
             {
                 // Convert.ToSingle uses the current culture, so both separators are normalized
                 // first. A parse failure goes to the same catch as an out-of-range value.
-                temp.Text = temp.Text.Replace(".", MainConfig.NumberDecimalSeparatorReplace);
-                temp.Text = temp.Text.Replace(",", MainConfig.NumberDecimalSeparatorReplace);
-                Single f = Convert.ToSingle(temp.Text);
+                textBox.Text = textBox.Text.Replace(".", MainConfig.NumberDecimalSeparatorReplace);
+                textBox.Text = textBox.Text.Replace(",", MainConfig.NumberDecimalSeparatorReplace);
+                Single f = Convert.ToSingle(textBox.Text);
 
                 // The accepted cable length is in the range (0, 99.99]. A valid value reports
                 // parameter 34 + id.
@@ -896,9 +896,9 @@ namespace Loader.screens
             catch (Exception)
             {
                 MessageBoxManager.showWrongAdcCabelLen(id + 1);
-                temp.Text = AdcCabelLenDefaultValue;
+                textBox.Text = AdcCabelLenDefaultValue;
                 setApplyButtonEnableStatus(false);
-                temp.Focus();
+                textBox.Focus();
             }
         }
 
@@ -906,21 +906,21 @@ namespace Loader.screens
         {
             setApplyButtonEnableStatus(true);
 
-            TextBox temp = (TextBox)sender;
-            int id = AdcWireSTextBoxList.IndexOf(temp);
+            TextBox textBox = (TextBox)sender;
+            int id = AdcWireSTextBoxList.IndexOf(textBox);
 
-            temp.Text = Regex.Replace(temp.Text, "[^0-9\\.\\,]+", "");
+            textBox.Text = Regex.Replace(textBox.Text, "[^0-9\\.\\,]+", "");
         }
         private void AdcWireSTextBox_Validateing(object sender, System.ComponentModel.CancelEventArgs e)
         {
-            TextBox temp = (TextBox)sender;
-            int id = AdcWireSTextBoxList.IndexOf(temp);
+            TextBox textBox = (TextBox)sender;
+            int id = AdcWireSTextBoxList.IndexOf(textBox);
 
             try
             {
-                temp.Text = temp.Text.Replace(".", MainConfig.NumberDecimalSeparatorReplace);
-                temp.Text = temp.Text.Replace(",", MainConfig.NumberDecimalSeparatorReplace);
-                Single f = Convert.ToSingle(temp.Text);
+                textBox.Text = textBox.Text.Replace(".", MainConfig.NumberDecimalSeparatorReplace);
+                textBox.Text = textBox.Text.Replace(",", MainConfig.NumberDecimalSeparatorReplace);
+                Single f = Convert.ToSingle(textBox.Text);
 
                 // The accepted wire section is in the range (0, 5]. A valid value reports
                 // parameter 40 + id.
@@ -933,9 +933,9 @@ namespace Loader.screens
             {
                 // An invalid value restores the default value, disables Apply and keeps focus on
                 // the box before showing the message.
-                temp.Text = AdcWireSDefaultValue;
+                textBox.Text = AdcWireSDefaultValue;
                 setApplyButtonEnableStatus(false);
-                temp.Focus();
+                textBox.Focus();
                 MessageBoxManager.showWrongAdcWireS(id + 1);
             }
         }

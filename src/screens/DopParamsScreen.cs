@@ -462,11 +462,11 @@ namespace Loader.screens
 
 
         /// <summary>
-        /// This is a key filter, not a text-changed handler. It allows only digits (codes 48 to
+        /// A key filter for the cable length boxes. It allows only digits (codes 48 to
         /// 57), the dot (46) and backspace (8), and marks every other key as handled so it never
         /// reaches the box.
         /// </summary>
-        private void AdcCabelLenTextBoxChanged(object sender, KeyPressEventArgs e)
+        private void AdcCabelLenTextBox_KeyPress(object sender, KeyPressEventArgs e)
         {
             // A comma is rejected here even when the culture uses a comma separator. Pasted text
             // is not covered by this check, and more than one dot can be typed.

@@ -4,7 +4,7 @@ namespace Loader
     /// Command strings sent as text; each starts with "$" and the trailing "\n" is part of the
     /// constant. RL_ACTIVATE_LICENSE sends "$RL_ACTIVATE".
     /// </summary>
-    class ReqwestList
+    class RequestList
     {
         public const string RL_GET_INFO = "$RL_GET_INFO\n";
         public const string RL_NEW_PSW = "$RL_NEW_PSW\n";
