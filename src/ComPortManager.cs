@@ -546,20 +546,20 @@ namespace Loader
         #region PARAM REQUESTS
 
         /// <summary>
-        /// The config write carries the device password, parameter id 12 (BT_PSW) and the new
-        /// value; the id must match ConfigParamIdList.
+        /// The config write carries the device password, the parameter id BT_PSW and the new
+        /// value.
         /// </summary>
         public void updateBtPsw(string newPsw)
         {
-            ComRequest comRequest = new ComRequest(null, "$RL_PUT_CONFIG\n" + MainConfig.currDevicePsw + "\n12\n" + newPsw + "\0",
+            ComRequest comRequest = new ComRequest(null, "$RL_PUT_CONFIG\n" + MainConfig.currDevicePsw + "\n" + ConfigParamIdList.BT_PSW + "\n" + newPsw + "\0",
                            Register.changeBtPswForm.changedBtPswAnswer, MessageBoxManager.showCanNotApplyNewPsw);
             sendRequest(comRequest);
         }
 
         public void updateDevicePsw(string newPsw)
         {
-            // Same layout with parameter id 9 (DEV_PSW).
-            ComRequest comRequest = new ComRequest(null, "$RL_PUT_CONFIG\n" + MainConfig.currDevicePsw + "\n9\n" + newPsw + "\0",
+            // Same layout with DEV_PSW.
+            ComRequest comRequest = new ComRequest(null, "$RL_PUT_CONFIG\n" + MainConfig.currDevicePsw + "\n" + ConfigParamIdList.DEV_PSW + "\n" + newPsw + "\0",
                             Register.changeDevicePswForm.changedDevicePswAnswer, MessageBoxManager.showCanNotApplyNewPsw);
             sendRequest(comRequest);
         }

@@ -122,16 +122,16 @@ namespace Loader {
 					fileStream.Close();
 
 					// First pass: every request whose parameter name is present in the file
-					// receives the imported value as if the device had answered it. Parameter
-					// 0x3E9 is excluded from this pass.
+					// receives the imported value as if the device had answered it. PUT_DATA
+					// is excluded from this pass.
 					foreach (ComRequest req in Register.comPortManager.requestList) {
-						if (req.ParamID != 0x3E9 && ConfigParamIdList.getParamsNameByID(req.ParamID) != null && json[ConfigParamIdList.getParamsNameByID(req.ParamID)] != null) {
+						if (req.ParamID != ConfigParamIdList.PUT_DATA && ConfigParamIdList.getParamsNameByID(req.ParamID) != null && json[ConfigParamIdList.getParamsNameByID(req.ParamID)] != null) {
 							string value = json[ConfigParamIdList.getParamsNameByID(req.ParamID)].ToString();
-							// Parameter 0x38 is stored as hex text; it is converted to bytes and
-							// prefixed with "64" and a NUL before being handed to the callback.
-							if (req.ParamID == 0x38) {
+							// MOBILESETTINGS is stored as hex text; it is converted to bytes and
+							// prefixed with its length and a NUL before being handed to the callback.
+							if (req.ParamID == ConfigParamIdList.MOBILESETTINGS) {
 								byte[] reqBytes = Functions.StringHexToByteArray(value);
-								value = "64" + (char)0x00 + System.Text.Encoding.Default.GetString(reqBytes);
+								value = MobileSettingsRequest.Length + "\0" + System.Text.Encoding.Default.GetString(reqBytes);
 							}
 
 							req.IsGetComplete = false;

@@ -31,9 +31,8 @@ namespace Loader.screens {
                 // keeps focus here.
                 if (value < 000.0f) { throw new Exception(); };
                 if (value > 2000.0f) { throw new Exception(); };
-                // Calibration parameter ids start at 16, one per channel, in the order of
-                // AdcCalibrateTextBoxList.
-                Register.comPortManager.onParamsChanged(16 + id);
+                // One calibration id per channel, in the order of AdcCalibrateTextBoxList.
+                Register.comPortManager.onParamsChanged(ConfigParamIdList.CALIB_ADC1 + id);
             } catch (Exception) {
                 MessageBoxManager.showWrongAdcCalibrate(id + 1);
                 s.Text = AdcCalibrateDefaultValue;
@@ -53,7 +52,7 @@ namespace Loader.screens {
                 MainConfig.mergedAdcZones = Functions.setBit(MainConfig.mergedAdcZones, (i * 2) + 1, Functions.getBit((AdcZoneComboBoxList[i].SelectedIndex) + 1, 1));
             }
             setApplyButtonEnableStatus(true);
-            Register.comPortManager.onParamsChanged(33);
+            Register.comPortManager.onParamsChanged(ConfigParamIdList.SENSORS_INFO);
         }
 
         /// <summary>
@@ -83,11 +82,10 @@ namespace Loader.screens {
                 wireSTB.Text = AdcWireSDefaultValue;
                 temperatureZoneCB.SelectedIndex = AdcZoneDefaultValue;
             }
-            // Each channel has three parameter ids, at base 22, 40 and 34 plus the channel index.
-            // All three are marked as changed whenever the channel is toggled.
-            Register.comPortManager.onParamsChanged(22 + id);
-            Register.comPortManager.onParamsChanged(40 + id);
-            Register.comPortManager.onParamsChanged(34 + id);
+            // The channel's three ids are all marked as changed whenever it is toggled.
+            Register.comPortManager.onParamsChanged(ConfigParamIdList.SENSOR1_NAME + id);
+            Register.comPortManager.onParamsChanged(ConfigParamIdList.WIRE_S_ADC1 + id);
+            Register.comPortManager.onParamsChanged(ConfigParamIdList.WIRE_LEN_ADC1 + id);
         }
 
         public void setRs485_ModeComboBoxValue(ComRequest comRequest) {
@@ -125,7 +123,7 @@ namespace Loader.screens {
                 if (currValue == Rs232_1ModeList.rs232_1ModeList[i]) { MainConfig.rs232_1_mode = i; break; };
             }
 
-            Register.comPortManager.onParamsChanged(65);
+            Register.comPortManager.onParamsChanged(ConfigParamIdList.RS232_1_MODE);
         }
         public void setRs232_2_ModeComboBoxValue(ComRequest comRequest) {
             if (this.InvokeRequired) { this.Invoke(new Action<ComRequest>(setRs232_2_ModeComboBoxValue), comRequest); return; }
@@ -143,7 +141,7 @@ namespace Loader.screens {
                 if (currValue == Rs232_2ModeList.rs232_2ModeList[i]) { MainConfig.rs232_2_mode = i; break; };
             }
 
-            Register.comPortManager.onParamsChanged(66);
+            Register.comPortManager.onParamsChanged(ConfigParamIdList.RS232_2_MODE);
         }
         private void ApplyButton_Click(object sender, EventArgs e) {
             int cntMaircomSelection = 0;
@@ -455,9 +453,9 @@ namespace Loader.screens {
             // always returns to a valid combination.
             InZoneComboBoxPrevSelectedindexList[id] = InZoneComboBoxList[id].SelectedIndex;
             if (id == 0) {
-                Register.comPortManager.onParamsChanged(54);
+                Register.comPortManager.onParamsChanged(ConfigParamIdList.IN1_MODE);
             } else if (id == 1) {
-                Register.comPortManager.onParamsChanged(55);
+                Register.comPortManager.onParamsChanged(ConfigParamIdList.IN2_MODE);
             }
             
         }
@@ -522,8 +520,8 @@ namespace Loader.screens {
             }
 
             setApplyButtonEnableStatus(true);
-            // Every setpoint and channel control setting shares parameter id 56.
-            Register.comPortManager.onParamsChanged(56);
+            // Every setpoint and channel control setting shares MOBILESETTINGS.
+            Register.comPortManager.onParamsChanged(ConfigParamIdList.MOBILESETTINGS);
         }
 
 
@@ -552,7 +550,7 @@ namespace Loader.screens {
             }
 
             setApplyButtonEnableStatus(true);
-            Register.comPortManager.onParamsChanged(56);
+            Register.comPortManager.onParamsChanged(ConfigParamIdList.MOBILESETTINGS);
         }
 
 
@@ -575,7 +573,7 @@ namespace Loader.screens {
                 // Only an upper bound of 102.3 is checked. The TextChanged filter strips '-', so
                 // the value cannot be negative.
                 if (Convert.ToSingle(s.Text) > 102.3f) { throw new Exception(); };
-                Register.comPortManager.onParamsChanged(56);
+                Register.comPortManager.onParamsChanged(ConfigParamIdList.MOBILESETTINGS);
             } catch (Exception) {
                 s.Text = SetpointDeviationTemperatureDefaultValue;
                 setApplyButtonEnableStatus(false);
@@ -609,7 +607,7 @@ namespace Loader.screens {
                 // Both limits must lie within -50..50 inclusive. Whether min is at most max is
                 // checked only on Apply.
                 if (value > 50.000 || value < -50.0) { throw new Exception(); };
-                Register.comPortManager.onParamsChanged(56);
+                Register.comPortManager.onParamsChanged(ConfigParamIdList.MOBILESETTINGS);
             } catch (Exception) {
                 s.Text = SetpointMinAllowableTemperatureDefaultValue;
                 setApplyButtonEnableStatus(false);
@@ -633,7 +631,7 @@ namespace Loader.screens {
             try {
                 float value = Convert.ToSingle(s.Text);
                 if (value > 50.000 || value < -50.0) { throw new Exception(); };
-                Register.comPortManager.onParamsChanged(56);
+                Register.comPortManager.onParamsChanged(ConfigParamIdList.MOBILESETTINGS);
             } catch (Exception) {
                 s.Text = SetpointMaxAllowableTemperatureDefaultValue;
                 setApplyButtonEnableStatus(false);

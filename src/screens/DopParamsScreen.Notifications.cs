@@ -44,7 +44,7 @@ namespace Loader.screens
         /// <summary>
         /// Runs when focus leaves the box. A value that fails to parse or is above 102.3 is
         /// replaced by the default, focus is pulled back and the apply button is disabled. A value
-        /// that passes marks parameter group 56 as changed.
+        /// that passes marks MOBILESETTINGS as changed.
         /// </summary>
         private void AdcDeviationFromTheSetTemperatureTextBox_Validateing(object sender, CancelEventArgs e)
         {
@@ -67,9 +67,9 @@ namespace Loader.screens
                 {
                     throw new Exception();
                 }
-                // Parameter 56 is shared by every field on this screen that is validated on
+                // MOBILESETTINGS is shared by every field on this screen that is validated on
                 // leaving focus.
-                Register.comPortManager.onParamsChanged(56);
+                Register.comPortManager.onParamsChanged(ConfigParamIdList.MOBILESETTINGS);
             }
             catch (Exception ex)
             {
@@ -113,7 +113,7 @@ namespace Loader.screens
                 {
                     throw new Exception();
                 }
-                Register.comPortManager.onParamsChanged(56);
+                Register.comPortManager.onParamsChanged(ConfigParamIdList.MOBILESETTINGS);
             }
             catch (Exception ex)
             {
@@ -156,7 +156,7 @@ namespace Loader.screens
                 {
                     throw new Exception();
                 }
-                Register.comPortManager.onParamsChanged(56);
+                Register.comPortManager.onParamsChanged(ConfigParamIdList.MOBILESETTINGS);
             }
             catch (Exception ex)
             {
@@ -193,7 +193,7 @@ namespace Loader.screens
                 {
                     throw new Exception();
                 }
-                Register.comPortManager.onParamsChanged(56);
+                Register.comPortManager.onParamsChanged(ConfigParamIdList.MOBILESETTINGS);
             }
             catch (Exception ex)
             {
@@ -229,7 +229,7 @@ namespace Loader.screens
                 {
                     throw new Exception();
                 }
-                Register.comPortManager.onParamsChanged(56);
+                Register.comPortManager.onParamsChanged(ConfigParamIdList.MOBILESETTINGS);
             }
             catch (Exception ex)
             {
@@ -259,7 +259,7 @@ namespace Loader.screens
         public void RefControlCheckBox_CheckedChanged(object sender, EventArgs e)
         {
             // Skipped while the first batch of parameters is being read, so that setting the box
-            // from the device does not open RefControlForm or mark parameter 61 as changed.
+            // from the device does not open RefControlForm or mark ALLOW_MANAGE as changed.
             if (Register.comPortManager.isItFirstStack)
             {
                 return;
@@ -274,7 +274,7 @@ namespace Loader.screens
             }  
             
             Register.dopParamsScreen.setApplyButtonEnableStatus(true);
-            Register.comPortManager.onParamsChanged(61);
+            Register.comPortManager.onParamsChanged(ConfigParamIdList.ALLOW_MANAGE);
         }
 
         private void GetDeviceDataButton_Click(object sender, EventArgs e)
@@ -335,7 +335,7 @@ namespace Loader.screens
             }
 
             Register.dopParamsScreen.setApplyButtonEnableStatus(true);
-            Register.comPortManager.onParamsChanged(69);
+            Register.comPortManager.onParamsChanged(ConfigParamIdList.ADC_SYNC);
         }
 
         private void Rs485SpeedComboBox_SelectedIndexChanged(object sender, EventArgs e)
@@ -345,7 +345,7 @@ namespace Loader.screens
             // suffix makes Convert.ToInt32 throw, and that exception is not caught here.
             MainConfig.rs485Speed = Convert.ToInt32(Rs485SpeedComboBox.Text.Replace(" кб/сек","")); 
 
-            Register.comPortManager.onParamsChanged(71);
+            Register.comPortManager.onParamsChanged(ConfigParamIdList.RS485_SPEED);
         }
 
         private void CorrectTimeButton_Click(object sender, EventArgs e)
@@ -363,7 +363,7 @@ namespace Loader.screens
             string mode = Register.dopParamsScreen.RS485_ModeComboBox.SelectedItem.ToString();
 
             // The selected text is matched against Rs485ModeList to get its index. If nothing
-            // matches, rs485_mode keeps its previous value but parameter 67 is still marked as
+            // matches, rs485_mode keeps its previous value but RS485_MODE is still marked as
             // changed.
             for (int i = 0; i < Rs485ModeList.rs485ModeList.Length; i++)
             {
@@ -373,7 +373,7 @@ namespace Loader.screens
                     break;
                 }
             }
-            Register.comPortManager.onParamsChanged(67);
+            Register.comPortManager.onParamsChanged(ConfigParamIdList.RS485_MODE);
         }
 
         protected override void Dispose(bool disposing)

@@ -15,22 +15,22 @@ namespace Loader.screens
             if (RefTypeComboBox.Text == "Carrier Vector 1350")
             {
                 // Setting SelectedIndex raises CanSpeedComboBox_SelectedIndexChanged, which marks
-                // parameter 6 as changed. The call that follows clears that mark, so a speed
+                // CAN_SPEED as changed. The call that follows clears that mark, so a speed
                 // forced by the unit model is not reported as a user edit. Keep this order.
                 CanSpeedComboBox.SelectedIndex = CanSpeedComboBox.Items.IndexOf("500 кб/сек");
-                Register.comPortManager.setParamNotChanged(6);
+                Register.comPortManager.setParamNotChanged(ConfigParamIdList.CAN_SPEED);
                 CanSpeedComboBox.Enabled = false;
             }
             else if (RefTypeComboBox.Text == "Carrier Xarios")
             {
                 CanSpeedComboBox.SelectedIndex = CanSpeedComboBox.Items.IndexOf("250 кб/сек");
-                Register.comPortManager.setParamNotChanged(6);
+                Register.comPortManager.setParamNotChanged(ConfigParamIdList.CAN_SPEED);
                 CanSpeedComboBox.Enabled = false;
             }
             else if (RefTypeComboBox.Text == "ThermoKing T-500")
             {
                 CanSpeedComboBox.SelectedIndex = CanSpeedComboBox.Items.IndexOf("1000 кб/сек");
-                Register.comPortManager.setParamNotChanged(6);
+                Register.comPortManager.setParamNotChanged(ConfigParamIdList.CAN_SPEED);
                 CanSpeedComboBox.Enabled = false;
             }
             else
@@ -43,8 +43,8 @@ namespace Loader.screens
             {
                 Rs485SpeedComboBox.SelectedIndex = Rs485SpeedComboBox.Items.IndexOf("9600 кб/сек");
                 // This line follows the same order as the CAN case: the selection change marks
-                // parameter 71 first, and this call then clears it.
-                Register.comPortManager.setParamNotChanged(71);
+                // RS485_SPEED first, and this call then clears it.
+                Register.comPortManager.setParamNotChanged(ConfigParamIdList.RS485_SPEED);
                 Rs485SpeedComboBox.Enabled = false;
             }
             else
@@ -60,9 +60,9 @@ namespace Loader.screens
             MainConfig.refType = Array.IndexOf(RefTypeList.refTypeList, RefTypeComboBox.Text);
 
             setApplyButtonEnableStatus(true);
-            // Changing the unit model reports both parameter 1001 and parameter 1.
-            Register.comPortManager.onParamsChanged(1001);
-            Register.comPortManager.onParamsChanged(1);
+            // Changing the unit model reports both PUT_DATA and REF_TYPE.
+            Register.comPortManager.onParamsChanged(ConfigParamIdList.PUT_DATA);
+            Register.comPortManager.onParamsChanged(ConfigParamIdList.REF_TYPE);
         }
 
         private void RefFreqComboBox_SelectedIndexChanged(object sender, EventArgs e)
@@ -97,7 +97,7 @@ namespace Loader.screens
                     MainConfig.refFreq = 3600;
                     break;
             }
-            Register.comPortManager.onParamsChanged(4);
+            Register.comPortManager.onParamsChanged(ConfigParamIdList.COM_PERIOD);
         }
 
 
@@ -108,7 +108,7 @@ namespace Loader.screens
             // The label carries the speed in its digits, so "250 кб/сек" stores 250.
             MainConfig.canSpeed = Convert.ToInt32(CanSpeedComboBox.Text.Replace(" кб/сек", ""));
 
-            Register.comPortManager.onParamsChanged(6);
+            Register.comPortManager.onParamsChanged(ConfigParamIdList.CAN_SPEED);
         }
 
 
@@ -151,7 +151,7 @@ namespace Loader.screens
                     MainConfig.canFreq = 21600;
                     break;
             }
-            Register.comPortManager.onParamsChanged(5);
+            Register.comPortManager.onParamsChanged(ConfigParamIdList.CAN_PERIOD);
         }
 
         private void WriteToSpiFreqComboBox_SelectedIndexChanged(object sender, EventArgs e)
@@ -182,7 +182,7 @@ namespace Loader.screens
                     MainConfig.writeToSpiFreq = 1800;
                     break;
             }
-            Register.comPortManager.onParamsChanged(3);
+            Register.comPortManager.onParamsChanged(ConfigParamIdList.WRITE_SPI_MEM_PERIOD);
         }
 
         public Boolean isEngeneerMode()
@@ -566,7 +566,7 @@ namespace Loader.screens
             // The stored name always carries the "iQF" prefix in front of the typed letters and
             // digits.
             MainConfig.btName = "iQF"+ DeviceNameTextBox.Text;
-            Register.comPortManager.onParamsChanged(11);
+            Register.comPortManager.onParamsChanged(ConfigParamIdList.BT_NAME);
         }
 
         private void VrnTextBox_TextChanged(object sender, EventArgs e)
@@ -576,7 +576,7 @@ namespace Loader.screens
             VrnTextBox.Text = Regex.Replace(VrnTextBox.Text, "[^a-zA-Z0-9]", "");
 
             MainConfig.vrn = VrnTextBox.Text;
-            Register.comPortManager.onParamsChanged(15);
+            Register.comPortManager.onParamsChanged(ConfigParamIdList.VRN);
         }
 
         private void OwnerNameTextBox_TextChanged(object sender, EventArgs e)
@@ -588,7 +588,7 @@ namespace Loader.screens
 
             MainConfig.ownerName = OwnerNameTextBox.Text;
 
-            Register.comPortManager.onParamsChanged(60);
+            Register.comPortManager.onParamsChanged(ConfigParamIdList.OWNER_NAME);
         }
 
         public void setInComboBoxValue(ComRequest comRequest)
@@ -845,7 +845,7 @@ namespace Loader.screens
         }
         /// <summary>
         /// An empty name is rejected: Apply is disabled, the default name with the 1-based sensor
-        /// number is restored, and focus stays on the box. A valid name reports parameter 22 + id.
+        /// number is restored, and focus stays on the box. A valid name reports SENSOR1_NAME + id.
         /// </summary>
         private void AdcNameTextBox_Validateing(object sender, System.ComponentModel.CancelEventArgs e)
         {
@@ -861,7 +861,7 @@ namespace Loader.screens
             }
             else
             {
-                Register.comPortManager.onParamsChanged(22 + id);
+                Register.comPortManager.onParamsChanged(ConfigParamIdList.SENSOR1_NAME + id);
             }
         }
 
@@ -887,11 +887,11 @@ namespace Loader.screens
                 Single f = Convert.ToSingle(textBox.Text);
 
                 // The accepted cable length is in the range (0, 99.99]. A valid value reports
-                // parameter 34 + id.
+                // WIRE_LEN_ADC1 + id.
                 if (f > 99.99) throw new Exception();
                 if (f <= 0) throw new Exception();
 
-                Register.comPortManager.onParamsChanged(34+id);
+                Register.comPortManager.onParamsChanged(ConfigParamIdList.WIRE_LEN_ADC1 + id);
             }
             catch (Exception)
             {
@@ -923,11 +923,11 @@ namespace Loader.screens
                 Single f = Convert.ToSingle(textBox.Text);
 
                 // The accepted wire section is in the range (0, 5]. A valid value reports
-                // parameter 40 + id.
+                // WIRE_S_ADC1 + id.
                 if (f > 5) throw new Exception();
                 if (f <= 0) throw new Exception();
 
-                Register.comPortManager.onParamsChanged(40 + id);
+                Register.comPortManager.onParamsChanged(ConfigParamIdList.WIRE_S_ADC1 + id);
             }
             catch (Exception)
             {
