@@ -15,13 +15,13 @@ namespace Loader.requests
             // okId 0 tells the shared setAdcCabelLenTextBoxValue handler to fill the first
             // cable-length box.
             okId = 0;
-            paramID = 34;
+            paramID = ConfigParamIdList.WIRE_LEN_ADC1;
             onGetOkCallback = Register.dopParamsScreen.setAdcCabelLenTextBoxValue;
             onGetErrCallback = MessageBoxManager.showCanNotGetParams;
-            GetRequestStr = "$RL_GET_CONFIG" + "\n" + MainConfig.currDevicePsw + "\n" + 34 + "\0";
+            GetRequestStr = "$RL_GET_CONFIG" + "\n" + MainConfig.currDevicePsw + "\n" + paramID + "\0";
             // The text is read when update runs; commas become dots so a decimal comma is sent as
             // a dot.
-            PutRequestStr = "$RL_PUT_CONFIG" + "\n" + MainConfig.currDevicePsw + "\n" + 34 + "\n" + Register.dopParamsScreen.Adc1CabelLenTextBox.Text.Replace(",", ".") + "\0";
+            PutRequestStr = "$RL_PUT_CONFIG" + "\n" + MainConfig.currDevicePsw + "\n" + paramID + "\n" + Register.dopParamsScreen.Adc1CabelLenTextBox.Text.Replace(",", ".") + "\0";
         }
     }
 }

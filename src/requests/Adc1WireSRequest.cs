@@ -15,13 +15,13 @@ namespace Loader.requests
             // okId 0 picks the first wire-section box in the shared setAdcWireSTextBoxValue
             // handler.
             okId = 0;
-            paramID = 40;
+            paramID = ConfigParamIdList.WIRE_S_ADC1;
             onGetOkCallback = Register.dopParamsScreen.setAdcWireSTextBoxValue;
             onGetErrCallback = MessageBoxManager.showCanNotGetParams;
-            GetRequestStr = "$RL_GET_CONFIG" + "\n" + MainConfig.currDevicePsw + "\n" + 40 + "\0";
+            GetRequestStr = "$RL_GET_CONFIG" + "\n" + MainConfig.currDevicePsw + "\n" + paramID + "\0";
             // Commas become dots so a decimal comma typed by the user still reaches the device as
             // a dot.
-            PutRequestStr = "$RL_PUT_CONFIG" + "\n" + MainConfig.currDevicePsw + "\n" + 40 + "\n" + Register.dopParamsScreen.Adc1WireSTextBox.Text.Replace(",", ".") + "\0";
+            PutRequestStr = "$RL_PUT_CONFIG" + "\n" + MainConfig.currDevicePsw + "\n" + paramID + "\n" + Register.dopParamsScreen.Adc1WireSTextBox.Text.Replace(",", ".") + "\0";
         }
     }
 }

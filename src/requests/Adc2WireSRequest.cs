@@ -15,13 +15,13 @@ namespace Loader.requests
             // okId 1 picks the second wire-section box in the shared setAdcWireSTextBoxValue
             // handler.
             okId = 1;
-            paramID = 41;
+            paramID = ConfigParamIdList.WIRE_S_ADC2;
             onGetOkCallback = Register.dopParamsScreen.setAdcWireSTextBoxValue;
             onGetErrCallback = MessageBoxManager.showCanNotGetParams;
-            GetRequestStr = "$RL_GET_CONFIG" + "\n" + MainConfig.currDevicePsw + "\n" + 41 + "\0";
+            GetRequestStr = "$RL_GET_CONFIG" + "\n" + MainConfig.currDevicePsw + "\n" + paramID + "\0";
             // Commas become dots so a decimal comma typed by the user still reaches the device as
             // a dot.
-            PutRequestStr = "$RL_PUT_CONFIG" + "\n" + MainConfig.currDevicePsw + "\n" + 41 + "\n" + Register.dopParamsScreen.Adc2WireSTextBox.Text.Replace(",", ".") + "\0";
+            PutRequestStr = "$RL_PUT_CONFIG" + "\n" + MainConfig.currDevicePsw + "\n" + paramID + "\n" + Register.dopParamsScreen.Adc2WireSTextBox.Text.Replace(",", ".") + "\0";
         }
     }
 }

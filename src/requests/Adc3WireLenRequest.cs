@@ -15,13 +15,13 @@ namespace Loader.requests
             // okId 2 tells the shared setAdcCabelLenTextBoxValue handler to fill the third
             // cable-length box.
             okId = 2;
-            paramID = 36;
+            paramID = ConfigParamIdList.WIRE_LEN_ADC3;
             onGetOkCallback = Register.dopParamsScreen.setAdcCabelLenTextBoxValue;
             onGetErrCallback = MessageBoxManager.showCanNotGetParams;
-            GetRequestStr = "$RL_GET_CONFIG" + "\n" + MainConfig.currDevicePsw + "\n" + 36 + "\0";
+            GetRequestStr = "$RL_GET_CONFIG" + "\n" + MainConfig.currDevicePsw + "\n" + paramID + "\0";
             // The text is read when update runs; commas become dots so a decimal comma is sent as
             // a dot.
-            PutRequestStr = "$RL_PUT_CONFIG" + "\n" + MainConfig.currDevicePsw + "\n" + 36 + "\n" + Register.dopParamsScreen.Adc3CabelLenTextBox.Text.Replace(",", ".") + "\0";
+            PutRequestStr = "$RL_PUT_CONFIG" + "\n" + MainConfig.currDevicePsw + "\n" + paramID + "\n" + Register.dopParamsScreen.Adc3CabelLenTextBox.Text.Replace(",", ".") + "\0";
         }
     }
 }

@@ -15,13 +15,13 @@ namespace Loader.requests
             // okId 5 picks the sixth wire-section box in the shared setAdcWireSTextBoxValue
             // handler.
             okId = 5;
-            paramID = 45;
+            paramID = ConfigParamIdList.WIRE_S_ADC6;
             onGetOkCallback = Register.dopParamsScreen.setAdcWireSTextBoxValue;
             onGetErrCallback = MessageBoxManager.showCanNotGetParams;
-            GetRequestStr = "$RL_GET_CONFIG" + "\n" + MainConfig.currDevicePsw + "\n" + 45 + "\0";
+            GetRequestStr = "$RL_GET_CONFIG" + "\n" + MainConfig.currDevicePsw + "\n" + paramID + "\0";
             // Commas become dots so a decimal comma typed by the user still reaches the device as
             // a dot.
-            PutRequestStr = "$RL_PUT_CONFIG" + "\n" + MainConfig.currDevicePsw + "\n" + 45 + "\n" + Register.dopParamsScreen.Adc6WireSTextBox.Text.Replace(",", ".") + "\0";
+            PutRequestStr = "$RL_PUT_CONFIG" + "\n" + MainConfig.currDevicePsw + "\n" + paramID + "\n" + Register.dopParamsScreen.Adc6WireSTextBox.Text.Replace(",", ".") + "\0";
         }
     }
 }

@@ -19,12 +19,11 @@ namespace Loader.requests
         public override void update()
         {
             okId = 0 ;
-            paramID = 2;
+            paramID = ConfigParamIdList.BOOTLOADER_BUILD;
             onGetOkCallback = onGetBootloaderBuildAnswerOk;
             onGetErrCallback = MessageBoxManager.showCanNotGetParams;
 
-            // The "2" here must match paramID.
-            GetRequestStr = "$RL_GET_CONFIG" + "\n" + MainConfig.currDevicePsw + "\n" + 2 + "\0";
+            GetRequestStr = "$RL_GET_CONFIG" + "\n" + MainConfig.currDevicePsw + "\n" + paramID + "\0";
 
 
 
@@ -41,7 +40,6 @@ namespace Loader.requests
 
             var firmwareUpdateRequestBytes = Encoding.ASCII.GetBytes(firmwareUpdateRequestStr);
 
-            paramID = 2;
             onPutOkCallback = putDataOkAnswer;
             onPutErrCallback = MessageBoxManager.showCanNotPutData;
 

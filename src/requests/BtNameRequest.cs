@@ -10,12 +10,12 @@ namespace Loader.requests
 
         public override void update()
         {
-            paramID = 11;
+            paramID = ConfigParamIdList.BT_NAME;
             onGetOkCallback = Register.dopParamsScreen.setDeviceNameValue;
             onGetErrCallback = MessageBoxManager.showCanNotGetParams;
-            GetRequestStr = "$RL_GET_CONFIG" + "\n" + MainConfig.currDevicePsw + "\n" + 11 + "\0";
+            GetRequestStr = "$RL_GET_CONFIG" + "\n" + MainConfig.currDevicePsw + "\n" + paramID + "\0";
             // The value comes from MainConfig.btName, so it must be set there before update.
-            PutRequestStr = "$RL_PUT_CONFIG" + "\n" + MainConfig.currDevicePsw + "\n" + 11 + "\n" + MainConfig.btName + "\0";
+            PutRequestStr = "$RL_PUT_CONFIG" + "\n" + MainConfig.currDevicePsw + "\n" + paramID + "\n" + MainConfig.btName + "\0";
         }
     }
 }

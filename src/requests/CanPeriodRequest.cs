@@ -10,12 +10,12 @@ namespace Loader.requests
 
         public override void update()
         {
-            paramID = 5;
+            paramID = ConfigParamIdList.CAN_PERIOD;
             onGetOkCallback = Register.dopParamsScreen.setCanFreqComboBoxValue;
             onGetErrCallback = MessageBoxManager.showCanNotGetParams;
-            GetRequestStr = "$RL_GET_CONFIG" + "\n" + MainConfig.currDevicePsw + "\n" + 5 + "\0";
+            GetRequestStr = "$RL_GET_CONFIG" + "\n" + MainConfig.currDevicePsw + "\n" + paramID + "\0";
             // The value comes from MainConfig.canFreq, so it must be set there before update.
-            PutRequestStr = "$RL_PUT_CONFIG" + "\n" + MainConfig.currDevicePsw + "\n" + 5 + "\n" + MainConfig.canFreq + "\0";
+            PutRequestStr = "$RL_PUT_CONFIG" + "\n" + MainConfig.currDevicePsw + "\n" + paramID + "\n" + MainConfig.canFreq + "\0";
         }
     }
 }

@@ -10,12 +10,12 @@ namespace Loader.requests
 
         public override void update()
         {
-            paramID = 6;
+            paramID = ConfigParamIdList.CAN_SPEED;
             onGetOkCallback = Register.dopParamsScreen.setCanSpeedComboBoxValue;
             onGetErrCallback = MessageBoxManager.showCanNotGetParams;
-            GetRequestStr = "$RL_GET_CONFIG" + "\n" + MainConfig.currDevicePsw + "\n" + 6 + "\0";
+            GetRequestStr = "$RL_GET_CONFIG" + "\n" + MainConfig.currDevicePsw + "\n" + paramID + "\0";
             // The value comes from MainConfig.canSpeed, so it must be set there before update.
-            PutRequestStr = "$RL_PUT_CONFIG" + "\n" +  MainConfig.currDevicePsw + "\n" + 6 + "\n" + MainConfig.canSpeed + "\0";
+            PutRequestStr = "$RL_PUT_CONFIG" + "\n" +  MainConfig.currDevicePsw + "\n" + paramID + "\n" + MainConfig.canSpeed + "\0";
         }
     }
 }

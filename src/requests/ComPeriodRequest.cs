@@ -10,11 +10,11 @@ namespace Loader.requests
 
         public override void update()
         {
-            paramID = 4;
+            paramID = ConfigParamIdList.COM_PERIOD;
             onGetOkCallback = Register.dopParamsScreen.setRefFreqComboBoxValue;
             // No error callback is set here, so a failed read uses whatever the base class holds.
-            GetRequestStr = "$RL_GET_CONFIG" + "\n" + MainConfig.currDevicePsw + "\n" + 4 + "\0";
-            PutRequestStr = "$RL_PUT_CONFIG" + "\n" + MainConfig.currDevicePsw + "\n" + 4 + "\n" + MainConfig.refFreq + "\0";        
+            GetRequestStr = "$RL_GET_CONFIG" + "\n" + MainConfig.currDevicePsw + "\n" + paramID + "\0";
+            PutRequestStr = "$RL_PUT_CONFIG" + "\n" + MainConfig.currDevicePsw + "\n" + paramID + "\n" + MainConfig.refFreq + "\0";        
         }
     }
 }

@@ -12,12 +12,12 @@ namespace Loader.requests
         {
             // okId 0 routes the shared setInComboBoxValue answer to the first input's combo box.
             okId = 0;
-            paramID = 54;
+            paramID = ConfigParamIdList.IN1_MODE;
             onGetOkCallback = Register.dopParamsScreen.setInComboBoxValue;
             onGetErrCallback = MessageBoxManager.showCanNotGetParams;
-            GetRequestStr = "$RL_GET_CONFIG" + "\n" + MainConfig.currDevicePsw + "\n" + 54 + "\0";
+            GetRequestStr = "$RL_GET_CONFIG" + "\n" + MainConfig.currDevicePsw + "\n" + paramID + "\0";
             // Sends SelectedIndex, so reordering the combo box items changes the value written.
-            PutRequestStr = "$RL_PUT_CONFIG" + "\n" + MainConfig.currDevicePsw + "\n" + 54 + "\n" + Register.dopParamsScreen.In1ZoneComboBox.SelectedIndex + "\0";
+            PutRequestStr = "$RL_PUT_CONFIG" + "\n" + MainConfig.currDevicePsw + "\n" + paramID + "\n" + Register.dopParamsScreen.In1ZoneComboBox.SelectedIndex + "\0";
         }
     }
 }

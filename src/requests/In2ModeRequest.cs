@@ -13,13 +13,13 @@ namespace Loader.requests
             // okId 1 tells the shared setInComboBoxValue handler to fill the second input's combo
             // box.
             okId = 1;
-            paramID = 55;
+            paramID = ConfigParamIdList.IN2_MODE;
             onGetOkCallback = Register.dopParamsScreen.setInComboBoxValue;
             onGetErrCallback = MessageBoxManager.showCanNotGetParams;
-            GetRequestStr = "$RL_GET_CONFIG" + "\n" + MainConfig.currDevicePsw + "\n" + 55 + "\0";
+            GetRequestStr = "$RL_GET_CONFIG" + "\n" + MainConfig.currDevicePsw + "\n" + paramID + "\0";
             // SelectedIndex is sent as the mode number, so the combo box order must match the
             // device's numbering.
-            PutRequestStr = "$RL_PUT_CONFIG" + "\n" + MainConfig.currDevicePsw + "\n" + 55 + "\n" + Register.dopParamsScreen.In2ZoneComboBox.SelectedIndex + "\0";
+            PutRequestStr = "$RL_PUT_CONFIG" + "\n" + MainConfig.currDevicePsw + "\n" + paramID + "\n" + Register.dopParamsScreen.In2ZoneComboBox.SelectedIndex + "\0";
         }
     }
 }

@@ -20,11 +20,11 @@ namespace Loader.requests
 
         public override void update()
         {
-            paramID = 13;
+            paramID = ConfigParamIdList.SIMULATOR_FLAG;
             onGetOkCallback = onGetIsSimulatorAnswerOk;
             onGetErrCallback = MessageBoxManager.showCanNotGetParams;
-            GetRequestStr = "$RL_GET_CONFIG" + "\n" + MainConfig.currDevicePsw + "\n" + 13 + "\0";
-            PutRequestStr = "$RL_PUT_CONFIG" + "\n" + MainConfig.currDevicePsw + "\n" + 13 + "\n" + (MainConfig.isSimulator ? 1 : 0) + "\0";
+            GetRequestStr = "$RL_GET_CONFIG" + "\n" + MainConfig.currDevicePsw + "\n" + paramID + "\0";
+            PutRequestStr = "$RL_PUT_CONFIG" + "\n" + MainConfig.currDevicePsw + "\n" + paramID + "\n" + (MainConfig.isSimulator ? 1 : 0) + "\0";
         }
 
         public void onGetIsSimulatorAnswerOk(ComRequest comRequest)

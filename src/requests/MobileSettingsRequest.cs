@@ -29,12 +29,12 @@ namespace Loader.requests
 
         public override void update()
         {
-            paramID = 56;
+            paramID = ConfigParamIdList.MOBILESETTINGS;
             answerDataLength = Length;
             onGetOkCallback = onGetMobileSettingsAnswerOk;
             onGetErrCallback = MessageBoxManager.showCanNotGetParams;
-            GetRequestStr = "$RL_GET_CONFIG" + "\n" + MainConfig.currDevicePsw + "\n" + 56 + "\0";
-            PutRequestByteArr = Encoding.Default.GetBytes("$RL_PUT_CONFIG" + "\n" + MainConfig.currDevicePsw + "\n" + 56 + "\n" + Length + "\0").Concat(encode()).ToArray();
+            GetRequestStr = "$RL_GET_CONFIG" + "\n" + MainConfig.currDevicePsw + "\n" + paramID + "\0";
+            PutRequestByteArr = Encoding.Default.GetBytes("$RL_PUT_CONFIG" + "\n" + MainConfig.currDevicePsw + "\n" + paramID + "\n" + Length + "\0").Concat(encode()).ToArray();
         }
 
         public void onGetMobileSettingsAnswerOk(ComRequest comRequest)

@@ -11,12 +11,12 @@ namespace Loader.requests
         public override void update()
         {
             // okId is never set here, so it keeps whatever the base class holds.
-            paramID = 60;
+            paramID = ConfigParamIdList.OWNER_NAME;
             onGetOkCallback = Register.dopParamsScreen.setOwnerNameValue;
             onGetErrCallback = MessageBoxManager.showCanNotGetParams;
-            GetRequestStr = "$RL_GET_CONFIG" + "\n" + MainConfig.currDevicePsw + "\n" + 60 + "\0";
+            GetRequestStr = "$RL_GET_CONFIG" + "\n" + MainConfig.currDevicePsw + "\n" + paramID + "\0";
             // The owner name is sent as is, with a trailing NUL that ends the frame.
-            PutRequestStr =  "$RL_PUT_CONFIG" + "\n" + MainConfig.currDevicePsw + "\n" + 60 + "\n" + MainConfig.ownerName + "\0";
+            PutRequestStr =  "$RL_PUT_CONFIG" + "\n" + MainConfig.currDevicePsw + "\n" + paramID + "\n" + MainConfig.ownerName + "\0";
         }
     }
 }

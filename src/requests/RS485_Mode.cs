@@ -16,13 +16,12 @@ namespace Loader.requests
 
         public override void update()
         {
-            paramID = 67;
+            paramID = ConfigParamIdList.RS485_MODE;
             onGetOkCallback = Register.dopParamsScreen.setRs485_ModeComboBoxValue;
             onGetErrCallback = MessageBoxManager.showCanNotGetParams;
 
-            // The number 67 here must stay equal to paramID.
-            GetRequestStr = "$RL_GET_CONFIG" + "\n" + MainConfig.currDevicePsw + "\n" + 67 + "\0";
-            PutRequestStr = "$RL_PUT_CONFIG" + "\n" + MainConfig.currDevicePsw + "\n" + 67 + "\n" + MainConfig.rs485_mode + "\0";
+            GetRequestStr = "$RL_GET_CONFIG" + "\n" + MainConfig.currDevicePsw + "\n" + paramID + "\0";
+            PutRequestStr = "$RL_PUT_CONFIG" + "\n" + MainConfig.currDevicePsw + "\n" + paramID + "\n" + MainConfig.rs485_mode + "\0";
         }
     }
 }

@@ -16,15 +16,15 @@ namespace Loader.requests
         public override void update()
         {
             okId = 0;
-            paramID = 61;
+            paramID = ConfigParamIdList.ALLOW_MANAGE;
             onGetOkCallback = Register.dopParamsScreen.setRefControlCheckBox;
             onGetErrCallback = MessageBoxManager.showCanNotGetParams;
 
-            GetRequestStr = "$RL_GET_CONFIG" + "\n" + MainConfig.currDevicePsw + "\n" + 61 + "\0";
+            GetRequestStr = "$RL_GET_CONFIG" + "\n" + MainConfig.currDevicePsw + "\n" + paramID + "\0";
 
             // The checkbox state is captured when update() runs, so update() must run again after
             // the user toggles it. Checked is sent as 1 and unchecked as 0.
-            PutRequestStr = "$RL_PUT_CONFIG" + "\n" + MainConfig.currDevicePsw + "\n" + 61 + "\n" 
+            PutRequestStr = "$RL_PUT_CONFIG" + "\n" + MainConfig.currDevicePsw + "\n" + paramID + "\n" 
                 + (Register.dopParamsScreen.RefControlCheckBox.Checked? "1" : "0") + "\0";
         }
     }

@@ -10,12 +10,12 @@ namespace Loader.requests
 
         public override void update()
         {
-            paramID = 1;
+            paramID = ConfigParamIdList.REF_TYPE;
             onGetOkCallback = Register.dopParamsScreen.setRefTypeComboBoxValue;
             onGetErrCallback = MessageBoxManager.showCanNotGetParams;
-            GetRequestStr = "$RL_GET_CONFIG" + "\n" + MainConfig.currDevicePsw + "\n" + 1 + "\0";
+            GetRequestStr = "$RL_GET_CONFIG" + "\n" + MainConfig.currDevicePsw + "\n" + paramID + "\0";
             // The value comes from MainConfig.refType, so it must be set there before update.
-            PutRequestStr = "$RL_PUT_CONFIG" + "\n" + MainConfig.currDevicePsw + "\n" + 1 + "\n" + MainConfig.refType + "\0";       
+            PutRequestStr = "$RL_PUT_CONFIG" + "\n" + MainConfig.currDevicePsw + "\n" + paramID + "\n" + MainConfig.refType + "\0";       
         }
     }
 }

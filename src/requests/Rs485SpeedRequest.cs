@@ -16,13 +16,12 @@ namespace Loader.requests
 
         public override void update()
         {
-            paramID = 71;
+            paramID = ConfigParamIdList.RS485_SPEED;
             onGetOkCallback = Register.dopParamsScreen.setRs485SpeedComboBoxValue;
             onGetErrCallback = MessageBoxManager.showCanNotGetParams;
 
-            // The number 71 here must stay equal to paramID.
-            GetRequestStr = "$RL_GET_CONFIG" + "\n" + MainConfig.currDevicePsw + "\n" + 71 + "\0";
-            PutRequestStr = "$RL_PUT_CONFIG" + "\n" + MainConfig.currDevicePsw + "\n" + 71 + "\n" + MainConfig.rs485Speed + "\0";
+            GetRequestStr = "$RL_GET_CONFIG" + "\n" + MainConfig.currDevicePsw + "\n" + paramID + "\0";
+            PutRequestStr = "$RL_PUT_CONFIG" + "\n" + MainConfig.currDevicePsw + "\n" + paramID + "\n" + MainConfig.rs485Speed + "\0";
         }
     }
 }

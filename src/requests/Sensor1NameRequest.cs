@@ -13,13 +13,13 @@ namespace Loader.requests
             // okId 0 routes the answer to the first name box through the shared
             // setAdcNameTextBoxValue handler.
             okId = 0;
-            paramID = 22;
+            paramID = ConfigParamIdList.SENSOR1_NAME;
             onGetOkCallback = Register.dopParamsScreen.setAdcNameTextBoxValue;
             onGetErrCallback = MessageBoxManager.showCanNotGetParams;
-            GetRequestStr = "$RL_GET_CONFIG\n" + MainConfig.currDevicePsw + "\n" + 22 + "\0";
+            GetRequestStr = "$RL_GET_CONFIG\n" + MainConfig.currDevicePsw + "\n" + paramID + "\0";
             // The name is sent unaltered, so a newline typed into it would split the frame into
             // extra fields.
-            PutRequestStr = "$RL_PUT_CONFIG\n" + MainConfig.currDevicePsw + "\n" + 22 + "\n" + Register.dopParamsScreen.Adc1NameTextBox.Text + "\0";
+            PutRequestStr = "$RL_PUT_CONFIG\n" + MainConfig.currDevicePsw + "\n" + paramID + "\n" + Register.dopParamsScreen.Adc1NameTextBox.Text + "\0";
 
         }
     }

@@ -13,13 +13,13 @@ namespace Loader.requests
             // okId 1 routes the answer to the second name box through the shared
             // setAdcNameTextBoxValue handler.
             okId = 1;
-            paramID = 23;
+            paramID = ConfigParamIdList.SENSOR2_NAME;
             onGetOkCallback = Register.dopParamsScreen.setAdcNameTextBoxValue;
             onGetErrCallback = MessageBoxManager.showCanNotGetParams;
-            GetRequestStr = "$RL_GET_CONFIG\n" + MainConfig.currDevicePsw + "\n" + 23 + "\0";
+            GetRequestStr = "$RL_GET_CONFIG\n" + MainConfig.currDevicePsw + "\n" + paramID + "\0";
             // The name is sent unaltered, so a newline typed into it would split the frame into
             // extra fields.
-            PutRequestStr = "$RL_PUT_CONFIG\n" + MainConfig.currDevicePsw + "\n" + 23 + "\n" + Register.dopParamsScreen.Adc2NameTextBox.Text + "\0";
+            PutRequestStr = "$RL_PUT_CONFIG\n" + MainConfig.currDevicePsw + "\n" + paramID + "\n" + Register.dopParamsScreen.Adc2NameTextBox.Text + "\0";
 
         }
     }

@@ -13,13 +13,13 @@ namespace Loader.requests
             // okId 2 routes the answer to the third name box through the shared
             // setAdcNameTextBoxValue handler.
             okId = 2;
-            paramID = 24;
+            paramID = ConfigParamIdList.SENSOR3_NAME;
             onGetOkCallback = Register.dopParamsScreen.setAdcNameTextBoxValue;
             onGetErrCallback = MessageBoxManager.showCanNotGetParams;
-            GetRequestStr = "$RL_GET_CONFIG\n" + MainConfig.currDevicePsw + "\n" + 24 + "\0";
+            GetRequestStr = "$RL_GET_CONFIG\n" + MainConfig.currDevicePsw + "\n" + paramID + "\0";
             // The name is sent unaltered, so a newline typed into it would split the frame into
             // extra fields.
-            PutRequestStr = "$RL_PUT_CONFIG\n" + MainConfig.currDevicePsw + "\n" + 24 + "\n" + Register.dopParamsScreen.Adc3NameTextBox.Text + "\0";
+            PutRequestStr = "$RL_PUT_CONFIG\n" + MainConfig.currDevicePsw + "\n" + paramID + "\n" + Register.dopParamsScreen.Adc3NameTextBox.Text + "\0";
 
         }
     }

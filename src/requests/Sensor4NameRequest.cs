@@ -13,13 +13,13 @@ namespace Loader.requests
             // okId 3 routes the answer to the fourth name box through the shared
             // setAdcNameTextBoxValue handler.
             okId = 3;
-            paramID = 25;
+            paramID = ConfigParamIdList.SENSOR4_NAME;
             onGetOkCallback = Register.dopParamsScreen.setAdcNameTextBoxValue;
             onGetErrCallback = MessageBoxManager.showCanNotGetParams;
-            GetRequestStr = "$RL_GET_CONFIG\n" + MainConfig.currDevicePsw + "\n" + 25 + "\0";
+            GetRequestStr = "$RL_GET_CONFIG\n" + MainConfig.currDevicePsw + "\n" + paramID + "\0";
             // The name is sent unaltered, so a newline typed into it would split the frame into
             // extra fields.
-            PutRequestStr = "$RL_PUT_CONFIG\n" + MainConfig.currDevicePsw + "\n" + 25 + "\n" + Register.dopParamsScreen.Adc4NameTextBox.Text + "\0";
+            PutRequestStr = "$RL_PUT_CONFIG\n" + MainConfig.currDevicePsw + "\n" + paramID + "\n" + Register.dopParamsScreen.Adc4NameTextBox.Text + "\0";
 
         }
     }

@@ -13,13 +13,13 @@ namespace Loader.requests
             // okId 4 routes the answer to the fifth name box through the shared
             // setAdcNameTextBoxValue handler.
             okId = 4;
-            paramID = 26;
+            paramID = ConfigParamIdList.SENSOR5_NAME;
             onGetOkCallback = Register.dopParamsScreen.setAdcNameTextBoxValue;
             onGetErrCallback = MessageBoxManager.showCanNotGetParams;
-            GetRequestStr = "$RL_GET_CONFIG\n" + MainConfig.currDevicePsw + "\n" + 26 + "\0";
+            GetRequestStr = "$RL_GET_CONFIG\n" + MainConfig.currDevicePsw + "\n" + paramID + "\0";
             // The name is sent unaltered, so a newline typed into it would split the frame into
             // extra fields.
-            PutRequestStr = "$RL_PUT_CONFIG\n" + MainConfig.currDevicePsw + "\n" + 26 + "\n" + Register.dopParamsScreen.Adc5NameTextBox.Text + "\0";
+            PutRequestStr = "$RL_PUT_CONFIG\n" + MainConfig.currDevicePsw + "\n" + paramID + "\n" + Register.dopParamsScreen.Adc5NameTextBox.Text + "\0";
 
         }
     }

@@ -13,13 +13,13 @@ namespace Loader.requests
             // okId 5 routes the answer to the sixth name box through the shared
             // setAdcNameTextBoxValue handler.
             okId = 5;
-            paramID = 27;
+            paramID = ConfigParamIdList.SENSOR6_NAME;
             onGetOkCallback = Register.dopParamsScreen.setAdcNameTextBoxValue;
             onGetErrCallback = MessageBoxManager.showCanNotGetParams;
-            GetRequestStr = "$RL_GET_CONFIG\n" + MainConfig.currDevicePsw + "\n" + 27 + "\0";
+            GetRequestStr = "$RL_GET_CONFIG\n" + MainConfig.currDevicePsw + "\n" + paramID + "\0";
             // The name is sent unaltered, so a newline typed into it would split the frame into
             // extra fields.
-            PutRequestStr = "$RL_PUT_CONFIG\n" + MainConfig.currDevicePsw + "\n" + 27 + "\n" + Register.dopParamsScreen.Adc6NameTextBox.Text + "\0";
+            PutRequestStr = "$RL_PUT_CONFIG\n" + MainConfig.currDevicePsw + "\n" + paramID + "\n" + Register.dopParamsScreen.Adc6NameTextBox.Text + "\0";
 
         }
     }

@@ -12,13 +12,13 @@ namespace Loader.requests
 
         public override void update()
         {
-            paramID = 33;
+            paramID = ConfigParamIdList.SENSORS_INFO;
             onGetOkCallback = Register.dopParamsScreen.setAdcsZonesValues;
             onGetErrCallback = MessageBoxManager.showCanNotGetParams;
-            GetRequestStr = "$RL_GET_CONFIG" + "\n" + MainConfig.currDevicePsw + "\n" + 33 + "\0";
+            GetRequestStr = "$RL_GET_CONFIG" + "\n" + MainConfig.currDevicePsw + "\n" + paramID + "\0";
             // All zone values travel in one field, mergedAdcZones, which must be built before
             // update runs.
-            PutRequestStr = "$RL_PUT_CONFIG" + "\n" + MainConfig.currDevicePsw + "\n" + 33 + "\n" + MainConfig.mergedAdcZones + "\0";
+            PutRequestStr = "$RL_PUT_CONFIG" + "\n" + MainConfig.currDevicePsw + "\n" + paramID + "\n" + MainConfig.mergedAdcZones + "\0";
         }
     }
 }

@@ -10,12 +10,12 @@ namespace Loader.requests
 
         public override void update()
         {
-            paramID = 15;
+            paramID = ConfigParamIdList.VRN;
             onGetOkCallback = Register.dopParamsScreen.setVrnValue;
             onGetErrCallback = MessageBoxManager.showCanNotGetParams;
-            GetRequestStr = "$RL_GET_CONFIG" + "\n" + MainConfig.currDevicePsw + "\n" + 15 + "\0";
+            GetRequestStr = "$RL_GET_CONFIG" + "\n" + MainConfig.currDevicePsw + "\n" + paramID + "\0";
             // The value comes from MainConfig.vrn, so it must be set there before update.
-            PutRequestStr = "$RL_PUT_CONFIG" + "\n" + MainConfig.currDevicePsw + "\n" + 15 + "\n" + MainConfig.vrn + "\0";
+            PutRequestStr = "$RL_PUT_CONFIG" + "\n" + MainConfig.currDevicePsw + "\n" + paramID + "\n" + MainConfig.vrn + "\0";
         }
     }
 }
