@@ -7,7 +7,6 @@ using System.Windows.Forms;
 namespace Loader {
 	public partial class DebugScreen : Screen {
 		private OpenFileDialog openFileDialog;
-		private System.IO.Stream fileStream;
 
 		public DebugScreen() {
 			InitializeComponent();

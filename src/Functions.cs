@@ -5,8 +5,6 @@ using System.Text;
 using System.Windows.Forms;
 using System.Security.Cryptography;
 using System.IO;
-using static Newtonsoft.Json.JsonConvert;
-using static System.Collections.Specialized.BitVector32;
 
 namespace Loader
 {
@@ -22,8 +20,7 @@ namespace Loader
         /// </summary>
         public static string getBootloaderVersionOnConfigurator()
         {
-            string ResourceName = "encrypt_bootloader";
-            byte[] codeBootloaderByteArr = (byte[])Properties.Resources.ResourceManager.GetObject(ResourceName);
+            byte[] codeBootloaderByteArr = (byte[])Properties.Resources.ResourceManager.GetObject("encrypt_bootloader");
             int i;
             for (i = 0; i < codeBootloaderByteArr.Length; i++)
             {
@@ -53,25 +50,22 @@ namespace Loader
         /// </summary>
         public static string getProshivkaVersionFromFileStream(Stream fileStream)
         {
-            int data2;
+            int data;
             int j = 0;
-            byte[] tmpByteArr1 = new byte[fileStream.Length];
-            bool flag1 = false;
-            while (((data2 = fileStream.ReadByte()) != -1) | flag1)
+            byte[] buffer = new byte[fileStream.Length];
+            while ((data = fileStream.ReadByte()) != -1)
             {
-                byte[] tmpByteArr = BitConverter.GetBytes(data2);
-                tmpByteArr1[j] = tmpByteArr[0];
-                if (tmpByteArr[0] == 0)
+                buffer[j] = (byte)data;
+                if (data == 0)
                 {
-                    flag1 = true;
                     break;
                 }
                 j++;
             }
             fileStream.Position = 0;
-            byte[] tmpByteArr2 = new byte[j];
-            Buffer.BlockCopy(tmpByteArr1, 0, tmpByteArr2, 0, tmpByteArr2.Length);
-            return Encoding.Default.GetString(tmpByteArr2);
+            byte[] versionBytes = new byte[j];
+            Buffer.BlockCopy(buffer, 0, versionBytes, 0, versionBytes.Length);
+            return Encoding.Default.GetString(versionBytes);
         }
 
         /// <summary>

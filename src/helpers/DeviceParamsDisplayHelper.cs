@@ -555,7 +555,7 @@ namespace Loader.helpers
                 // is returned.
                 return (string)titlesMap[key.ToLower()];
             }
-            catch (Exception e)
+            catch (Exception)
             {
                 return key;
             }
@@ -571,7 +571,7 @@ namespace Loader.helpers
                 // icon name.
                 return ((string)icoMap[key]).Replace("-", "_");
             }
-            catch (Exception e)
+            catch (Exception)
             {
                 return "information_outline";
             }

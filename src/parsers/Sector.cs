@@ -50,7 +50,7 @@ namespace Loader.parsers
                 stream.Read(array, 0, headersRecordSize);
 
                 bool isHeaderRecordNonPresent = array.All(singleByte => singleByte == 0);
-                ushort crc16 = Checksum.ComputeCrc16(array.ToArray());
+                ushort crc16 = Checksum.ComputeCrc16(array);
 
                 // An all-zero slot is skipped even when its CRC comes out zero.
                 if (!isHeaderRecordNonPresent && crc16 == 0)

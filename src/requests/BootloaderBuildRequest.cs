@@ -27,9 +27,8 @@ namespace Loader.requests
 
 
 
-            var res = "encrypt_bootloader";
             // Throws NullReferenceException at Length below if the resource is missing.
-            var newBootloaderBytes = (byte[])Properties.Resources.ResourceManager.GetObject(res);
+            var newBootloaderBytes = (byte[])Properties.Resources.ResourceManager.GetObject("encrypt_bootloader");
 
             var timestampInSeconds = (int)(DateTime.UtcNow.Subtract(new DateTime(1970, 1, 1, 0, 0, 0, DateTimeKind.Utc))).TotalSeconds;
 

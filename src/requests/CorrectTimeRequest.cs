@@ -89,7 +89,7 @@ namespace Loader.requests
 
 
             }
-            catch (Exception ex)
+            catch (Exception)
             {
                 // A resolution failure yields default(DateTime), which the caller detects by its
                 // year being 1.

@@ -11,7 +11,6 @@ namespace Loader.screens {
         private void AdcCalibrateTextBox_TextChanged(object sender, EventArgs e) {
             setApplyButtonEnableStatus(true);
             TextBox s = (TextBox)sender;
-            int id = AdcCalibrateTextBoxList.IndexOf(s);
             // Characters other than digits, '.' and ',' are stripped on every keystroke. A minus
             // sign is removed too, so a negative value cannot be typed here.
             s.Text = Regex.Replace(s.Text, "[^0-9\\.\\,]+", "");
@@ -29,7 +28,7 @@ namespace Loader.screens {
                 // The accepted calibration range is 0..2000 inclusive. A parse failure or an
                 // out-of-range value takes the same catch path, which restores the default and
                 // keeps focus here.
-                if (value < 000.0f) { throw new Exception(); };
+                if (value < 0.0f) { throw new Exception(); };
                 if (value > 2000.0f) { throw new Exception(); };
                 // One calibration id per channel, in the order of AdcCalibrateTextBoxList.
                 Register.comPortManager.onParamsChanged(ConfigParamIdList.CALIB_ADC1 + id);
@@ -200,7 +199,7 @@ namespace Loader.screens {
             for (int i = 0; i < AdcMaxAllowableTemperatureValueTextBoxList.Count; i++) {
                 // A channel whose max limit is below its min limit blocks the write. The
                 // Notifications tab is brought forward and the max box is focused.
-                if (Convert.ToSingle(Convert.ToSingle(AdcMaxAllowableTemperatureValueTextBoxList[i].Text)) < Convert.ToSingle(AdcMinAllowableTemperatureValueTextBoxList[i].Text)) {
+                if (Convert.ToSingle(AdcMaxAllowableTemperatureValueTextBoxList[i].Text) < Convert.ToSingle(AdcMinAllowableTemperatureValueTextBoxList[i].Text)) {
                     for (int j = 0; j < tabControl.TabPages.Count; j++) {
                         if (tabControl.TabPages[j].Name == "Notifications") {
                             tabControl.SelectedIndex = j;

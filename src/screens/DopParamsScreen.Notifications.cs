@@ -48,7 +48,7 @@ namespace Loader.screens
         /// </summary>
         private void AdcDeviationFromTheSetTemperatureTextBox_Validateing(object sender, CancelEventArgs e)
         {
-            TextBox textBox = ((TextBox)sender);
+            TextBox textBox = (TextBox)sender;
 
             // Both '.' and ',' are mapped to the configured separator so that Convert.ToSingle,
             // which uses the current culture, accepts either one the user typed.
@@ -71,7 +71,7 @@ namespace Loader.screens
                 // leaving focus.
                 Register.comPortManager.onParamsChanged(ConfigParamIdList.MOBILESETTINGS);
             }
-            catch (Exception ex)
+            catch (Exception)
             {
                 textBox.Text = AdcDeviationTemperatureDefaultValue;
                 setApplyButtonEnableStatus(false);
@@ -98,7 +98,7 @@ namespace Loader.screens
 
         private void AdcMinAllowableTemperatureValueTextBox_Validateing(object sender, CancelEventArgs e)
         {
-            TextBox textBox = ((TextBox)sender);
+            TextBox textBox = (TextBox)sender;
 
             textBox.Text = textBox.Text.Replace(".", MainConfig.NumberDecimalSeparatorReplace);
             textBox.Text = textBox.Text.Replace(",", MainConfig.NumberDecimalSeparatorReplace);
@@ -115,7 +115,7 @@ namespace Loader.screens
                 }
                 Register.comPortManager.onParamsChanged(ConfigParamIdList.MOBILESETTINGS);
             }
-            catch (Exception ex)
+            catch (Exception)
             {
                 textBox.Text = AdcMinAllowableTemperatureDefaultValue;
                 setApplyButtonEnableStatus(false);
@@ -142,7 +142,7 @@ namespace Loader.screens
 
         private void AdcMaxAllowableTemperatureValueTextBox_Validateing(object sender, CancelEventArgs e)
         {
-            TextBox textBox = ((TextBox)sender);
+            TextBox textBox = (TextBox)sender;
 
             textBox.Text = textBox.Text.Replace(".", MainConfig.NumberDecimalSeparatorReplace);
             textBox.Text = textBox.Text.Replace(",", MainConfig.NumberDecimalSeparatorReplace);
@@ -158,7 +158,7 @@ namespace Loader.screens
                 }
                 Register.comPortManager.onParamsChanged(ConfigParamIdList.MOBILESETTINGS);
             }
-            catch (Exception ex)
+            catch (Exception)
             {
                 textBox.Text = AdcMaxAllowableTemperatureDefaultValue;
                 setApplyButtonEnableStatus(false);
@@ -195,7 +195,7 @@ namespace Loader.screens
                 }
                 Register.comPortManager.onParamsChanged(ConfigParamIdList.MOBILESETTINGS);
             }
-            catch (Exception ex)
+            catch (Exception)
             {
                 AfztMaxValueTextBox.Text = AfztMaxDefaultValue;
                 setApplyButtonEnableStatus(false);
@@ -231,7 +231,7 @@ namespace Loader.screens
                 }
                 Register.comPortManager.onParamsChanged(ConfigParamIdList.MOBILESETTINGS);
             }
-            catch (Exception ex)
+            catch (Exception)
             {
                 BatvMinValueTextBox.Text = BatvMinDefaultValue;
                 setApplyButtonEnableStatus(false);
@@ -249,7 +249,7 @@ namespace Loader.screens
         {
             // The device answer may carry trailing NUL characters. Any answer other than "0"
             // counts as checked, including an empty one.
-            RefControlCheckBox.Checked = comRequest.Answer.Replace("\0", "") == "0" ? false : true;
+            RefControlCheckBox.Checked = comRequest.Answer.Replace("\0", "") != "0";
             // Reading the next request off the stack comes before the answer is stored in
             // settingJson. The answer is stored raw, with its NULs kept.
             Register.comPortManager.getParamsStackRequests();
@@ -267,7 +267,7 @@ namespace Loader.screens
 
             // The extra form is shown only when the box is switched on. Switching it off just
             // marks the parameter as changed.
-            if (RefControlCheckBox.Checked == true)
+            if (RefControlCheckBox.Checked)
             {
                 RefControlForm form = new RefControlForm();
                 form.ShowDialog();
@@ -318,7 +318,7 @@ namespace Loader.screens
 
         public void setAdcSyncCheckBox(ComRequest comRequest)
         {
-            AdcSyncCheckBox.Checked = comRequest.Answer.Replace("\0", "") == "0" ? false : true;
+            AdcSyncCheckBox.Checked = comRequest.Answer.Replace("\0", "") != "0";
             Register.comPortManager.getParamsStackRequests();
             settingJson[ConfigParamIdList.getParamsNameByID(comRequest.ParamID)] = comRequest.Answer;
         }
@@ -328,7 +328,7 @@ namespace Loader.screens
         /// </summary>
         private void AdcSyncCheckBox_CheckedChanged(object sender, EventArgs e)
         {
-            MainConfig.adcSync = AdcSyncCheckBox.Checked == true ? 1 : 0;
+            MainConfig.adcSync = AdcSyncCheckBox.Checked ? 1 : 0;
             if (Register.comPortManager.isItFirstStack)
             {
                 return;

@@ -837,8 +837,6 @@ namespace Loader.screens
         private void AdcNameTextBox_TextChanged(object sender, EventArgs e)
         {
             TextBox textBox = (TextBox)sender;
-            // id is the zero-based sensor index within AdcNameTextBoxList.
-            int id = AdcNameTextBoxList.IndexOf(textBox);
 
             setApplyButtonEnableStatus(true);
             textBox.Text = Regex.Replace(textBox.Text, "[^а-яА-Яa-zA-Z0-9]", "");
@@ -869,7 +867,6 @@ namespace Loader.screens
         {
             setApplyButtonEnableStatus(true);
             TextBox textBox = (TextBox)sender;
-            int id = AdcCabelLenTextBoxList.IndexOf(textBox);
 
             textBox.Text = Regex.Replace(textBox.Text, "[^0-9\\.\\,]+", "");
         }
@@ -907,7 +904,6 @@ namespace Loader.screens
             setApplyButtonEnableStatus(true);
 
             TextBox textBox = (TextBox)sender;
-            int id = AdcWireSTextBoxList.IndexOf(textBox);
 
             textBox.Text = Regex.Replace(textBox.Text, "[^0-9\\.\\,]+", "");
         }
