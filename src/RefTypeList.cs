@@ -18,7 +18,7 @@ namespace Loader
             REF_TYPE_ZANOTTI_DIESEL_45,
             REF_TYPE_THERMAL_MASTER,
             REF_TYPE_CARRIER_VECTOR,
-            REF_TYPE_MISTUBISHI,
+            REF_TYPE_MITSUBISHI,
             REF_TYPE_CARRIER_VECTOR_1350,
             REF_TYPE_THERMOKING_DAS_MODE,
             REF_TYPE_CARRIER_XARIOS,
@@ -40,7 +40,7 @@ namespace Loader
             public const String REF_TYPE_ZANOTTI_DIESEL_45 = "Zanotti DFZ/TFZ/UNO";
             public const String REF_TYPE_THERMAL_MASTER = "Thermal Master 5100/8100/3500";
             public const String REF_TYPE_CARRIER_VECTOR = "Carrier Vector 1550/1850";
-            public const String REF_TYPE_MISTUBISHI = "Mitsubishi TNW/TU";
+            public const String REF_TYPE_MITSUBISHI = "Mitsubishi TNW/TU";
             public const String REF_TYPE_CARRIER_VECTOR_1350 = "Carrier Vector 1350";
             public const String REF_TYPE_THERMOKING_DAS_MODE = "Thermo King SL-200";
             public const String REF_TYPE_CARRIER_XARIOS = "Carrier Xarios";

@@ -69,7 +69,7 @@ namespace Loader.entity
 
         // This reads a further 19 bytes, so the stream advances 38 bytes in total before the
         // activity byte is read.
-        bool[] initialArr = getBitsArrayFromBytes(getBytesFromStream(stream, 19), 19*8);
+        getBytesFromStream(stream, 19);
 
             for (int i = 0; i < 5; i++)
             {

@@ -56,7 +56,7 @@ namespace Loader.requests
 
             // The final extra byte is never copied into and stays zero as a terminator. The layout
             // is header, 10 random bytes, 4 masked time bytes, then 10 random bytes.
-            RequestByteArr = new Byte[requestStartBytes.Length + unixTimestampNowBytes.Length + 10 + 10 + 1];
+            RequestByteArr = new Byte[requestStartBytes.Length + unixTimestampNowBytes.Length + blockRandomStart.Length + blockRandomFinish.Length + 1];
 
 
             Array.Copy(requestStartBytes, 0, RequestByteArr, 0, requestStartBytes.Length);
