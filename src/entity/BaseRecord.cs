@@ -162,10 +162,8 @@ namespace Loader.entity
         {
             Array.Reverse(bits);
             Byte[] bytes = new byte[2];
-            var a = new BitArray(bits);
-            a.CopyTo(bytes, 0);
-            var s = BitConverter.ToInt16(bytes, 0);
-            return (decimal) s/10;
+            new BitArray(bits).CopyTo(bytes, 0);
+            return (decimal)BitConverter.ToInt16(bytes, 0) / 10;
 
 
         }
