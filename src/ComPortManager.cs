@@ -459,7 +459,7 @@ namespace Loader
                 byte[] newByteArr = new byte[byteArr.Length + 1];
                 byteArr.CopyTo(newByteArr, 0);
 
-                newByteArr[newByteArr.Length - 1] = (byte)0;
+                newByteArr[newByteArr.Length - 1] = 0;
 
                 Register.debugScreen.AppendLogTextBox("sendStr -> " + Encoding.Default.GetString(byteArr), true);
                 Write(newByteArr, 0, newByteArr.Length);

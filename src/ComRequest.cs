@@ -244,8 +244,7 @@ namespace Loader
             {
                 value = value.Replace("$RL_OK\n", "");
                 value = value.Replace("$RL_OK\0", "");
-                // char compared with the byte 0, so this removes a trailing NUL character.
-                if (value.Length > 0 && value[value.Length-1] == (byte)0)
+                if (value.Length > 0 && value[value.Length-1] == '\0')
                 {
                     value = value.Remove(value.Length - 1, 1);
                 }

@@ -76,7 +76,7 @@ namespace Loader {
 
 			// The timestamp uses a 12-hour clock with no AM/PM marker. NUL and newline become
 			// spaces so each entry stays on one line.
-			value = DateTime.Now.ToString("h:mm:ss - ") + value.Replace('\0', ' ').Replace('\n', ' ') + "\r\n"; ;
+			value = DateTime.Now.ToString("h:mm:ss - ") + value.Replace('\0', ' ').Replace('\n', ' ') + "\r\n";
 			this.LogTextBox.Text += value;
 			// Once the log passes 30,000 characters the oldest text is dropped, so exactly the
 			// last 30,000 remain; e.g. 30,250 characters lose the first 250.

@@ -26,7 +26,7 @@ namespace Loader.entity
         protected string getStringFromStream(MemoryStream stream, int len)
         {
             byte[] bytes = getBytesFromStream(stream, len);
-            bytes = Array.FindAll(bytes, b => b != (byte)0);
+            bytes = Array.FindAll(bytes, b => b != 0);
             return Encoding.ASCII.GetString(bytes);
         }
 

@@ -553,7 +553,7 @@ namespace Loader.helpers
                 // KeyNotFoundException, which is caught below, and the raw key is shown as the
                 // title. A null key throws NullReferenceException, which is also caught, and null
                 // is returned.
-                return (string)titlesMap[key.ToLower()];
+                return titlesMap[key.ToLower()];
             }
             catch (Exception)
             {
@@ -569,7 +569,7 @@ namespace Loader.helpers
                 // Hyphens become underscores because the resource names use underscores:
                 // "car-battery" becomes "car_battery". An unknown key falls back to the default
                 // icon name.
-                return ((string)icoMap[key]).Replace("-", "_");
+                return icoMap[key].Replace("-", "_");
             }
             catch (Exception)
             {

@@ -81,7 +81,7 @@ namespace Loader.requests
             var ntpData = new Byte[48];
             ntpData[0] = 0x1B;
 
-            var addresses = new IPAddress[2];
+            IPAddress[] addresses;
             try
             {
                 // Резолвим адрес сервера

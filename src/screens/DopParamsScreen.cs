@@ -412,7 +412,7 @@ namespace Loader.screens
             }
 
             // The two single limit boxes are not part of any list, so they are wired one by one.
-            AfztMaxValueTextBox.Validating += new System.ComponentModel.CancelEventHandler(this.AfztMaxValueTextBox_Validateing); ;
+            AfztMaxValueTextBox.Validating += new System.ComponentModel.CancelEventHandler(this.AfztMaxValueTextBox_Validateing);
             BatvMinValueTextBox.Validating += new System.ComponentModel.CancelEventHandler(this.BatvMinValueTextBox_Validateing);
 
 
@@ -437,7 +437,7 @@ namespace Loader.screens
                 }
                 if (tabControl.TabPages[i].Name == "Params")
                 {
-                    this.paramsTabPage = tabControl.TabPages[i]; ;
+                    this.paramsTabPage = tabControl.TabPages[i];
                 }
 
             }
