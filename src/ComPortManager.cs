@@ -465,7 +465,7 @@ namespace Loader
                 Write(newByteArr, 0, newByteArr.Length);
 
                 //устройство сразу начинает перезагружаться, поэтому сразу отключаемся
-                if (comRequest.GetRequestStr != null && comRequest.GetRequestStr.Contains("$RL_REBOOT\n"))
+                if (comRequest.GetRequestStr != null && comRequest.GetRequestStr.Contains(RequestList.RL_REBOOT))
                 {
                     Register.comPortManager.onDeviceDisconnected();
                 }
@@ -551,7 +551,7 @@ namespace Loader
         /// </summary>
         public void updateBtPsw(string newPsw)
         {
-            ComRequest comRequest = new ComRequest(null, "$RL_PUT_CONFIG\n" + MainConfig.currDevicePsw + "\n" + ConfigParamIdList.BT_PSW + "\n" + newPsw + "\0",
+            ComRequest comRequest = new ComRequest(null, RequestList.RL_PUT_CONFIG + MainConfig.currDevicePsw + "\n" + ConfigParamIdList.BT_PSW + "\n" + newPsw + "\0",
                            Register.changeBtPswForm.changedBtPswAnswer, MessageBoxManager.showCanNotApplyNewPsw);
             sendRequest(comRequest);
         }
@@ -559,7 +559,7 @@ namespace Loader
         public void updateDevicePsw(string newPsw)
         {
             // Same layout with DEV_PSW.
-            ComRequest comRequest = new ComRequest(null, "$RL_PUT_CONFIG\n" + MainConfig.currDevicePsw + "\n" + ConfigParamIdList.DEV_PSW + "\n" + newPsw + "\0",
+            ComRequest comRequest = new ComRequest(null, RequestList.RL_PUT_CONFIG + MainConfig.currDevicePsw + "\n" + ConfigParamIdList.DEV_PSW + "\n" + newPsw + "\0",
                             Register.changeDevicePswForm.changedDevicePswAnswer, MessageBoxManager.showCanNotApplyNewPsw);
             sendRequest(comRequest);
         }

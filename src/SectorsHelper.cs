@@ -33,7 +33,7 @@ namespace Loader
         /// </summary>
         private void requestSector()
         {
-            ComRequest comRequest = new ComRequest(null, "$RL_GET_DATA" + "\n" + MainConfig.currDevicePsw + "\n" + current + "\0", onSectorAnswerOk, onSectorAnswerErr);
+            ComRequest comRequest = new ComRequest(null, RequestList.RL_GET_DATA + MainConfig.currDevicePsw + "\n" + current + "\0", onSectorAnswerOk, onSectorAnswerErr);
             comRequest.AnswerDataLength = SectorSize;
             Register.comPortManager.sendRequest(comRequest);
         }

@@ -18,11 +18,11 @@ namespace Loader.requests
             onGetOkCallback = Register.dopParamsScreen.setCalibrateValue;
             onGetErrCallback = MessageBoxManager.showCanNotGetParams;
             
-            GetRequestStr = "$RL_GET_CONFIG" + "\n" + MainConfig.currDevicePsw + "\n" + paramID + "\0";
+            GetRequestStr = RequestList.RL_GET_CONFIG + MainConfig.currDevicePsw + "\n" + paramID + "\0";
 
             // The value is read from the text box at update time, and commas become dots so a
             // locale decimal comma reaches the device as a dot.
-            PutRequestStr = "$RL_CALIBRATE_ADC" + "\n" + MainConfig.currDevicePsw + "\n" +
+            PutRequestStr = RequestList.RL_CALIBRATE_ADC + MainConfig.currDevicePsw + "\n" +
                 2 + "\n" + Register.dopParamsScreen.Adc2CalibrateTextBox.Text.Replace(",", ".") + "\0";
         }
     }

@@ -18,10 +18,10 @@ namespace Loader.requests
             paramID = ConfigParamIdList.WIRE_LEN_ADC3;
             onGetOkCallback = Register.dopParamsScreen.setAdcCabelLenTextBoxValue;
             onGetErrCallback = MessageBoxManager.showCanNotGetParams;
-            GetRequestStr = "$RL_GET_CONFIG" + "\n" + MainConfig.currDevicePsw + "\n" + paramID + "\0";
+            GetRequestStr = RequestList.RL_GET_CONFIG + MainConfig.currDevicePsw + "\n" + paramID + "\0";
             // The text is read when update runs; commas become dots so a decimal comma is sent as
             // a dot.
-            PutRequestStr = "$RL_PUT_CONFIG" + "\n" + MainConfig.currDevicePsw + "\n" + paramID + "\n" + Register.dopParamsScreen.Adc3CabelLenTextBox.Text.Replace(",", ".") + "\0";
+            PutRequestStr = RequestList.RL_PUT_CONFIG + MainConfig.currDevicePsw + "\n" + paramID + "\n" + Register.dopParamsScreen.Adc3CabelLenTextBox.Text.Replace(",", ".") + "\0";
         }
     }
 }

@@ -18,10 +18,10 @@ namespace Loader.requests
             paramID = ConfigParamIdList.WIRE_S_ADC5;
             onGetOkCallback = Register.dopParamsScreen.setAdcWireSTextBoxValue;
             onGetErrCallback = MessageBoxManager.showCanNotGetParams;
-            GetRequestStr = "$RL_GET_CONFIG" + "\n" + MainConfig.currDevicePsw + "\n" + paramID + "\0";
+            GetRequestStr = RequestList.RL_GET_CONFIG + MainConfig.currDevicePsw + "\n" + paramID + "\0";
             // Commas become dots so a decimal comma typed by the user still reaches the device as
             // a dot.
-            PutRequestStr = "$RL_PUT_CONFIG" + "\n" + MainConfig.currDevicePsw + "\n" + paramID + "\n" + Register.dopParamsScreen.Adc5WireSTextBox.Text.Replace(",", ".") + "\0";
+            PutRequestStr = RequestList.RL_PUT_CONFIG + MainConfig.currDevicePsw + "\n" + paramID + "\n" + Register.dopParamsScreen.Adc5WireSTextBox.Text.Replace(",", ".") + "\0";
         }
     }
 }

@@ -13,10 +13,10 @@ namespace Loader.requests
             paramID = ConfigParamIdList.ADC_SYNC;
             onGetOkCallback = Register.dopParamsScreen.setAdcSyncCheckBox;
             onGetErrCallback = MessageBoxManager.showCanNotGetParams;
-            GetRequestStr = "$RL_GET_CONFIG" + "\n" + MainConfig.currDevicePsw + "\n" + paramID + "\0";
+            GetRequestStr = RequestList.RL_GET_CONFIG + MainConfig.currDevicePsw + "\n" + paramID + "\0";
             // MainConfig.adcSync is concatenated with its ToString form, which is the form the
             // device receives.
-            PutRequestStr = "$RL_PUT_CONFIG" + "\n" + MainConfig.currDevicePsw + "\n" + paramID + "\n" + MainConfig.adcSync + "\0";
+            PutRequestStr = RequestList.RL_PUT_CONFIG + MainConfig.currDevicePsw + "\n" + paramID + "\n" + MainConfig.adcSync + "\0";
         }
     }
 }

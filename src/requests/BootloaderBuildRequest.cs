@@ -23,7 +23,7 @@ namespace Loader.requests
             onGetOkCallback = onGetBootloaderBuildAnswerOk;
             onGetErrCallback = MessageBoxManager.showCanNotGetParams;
 
-            GetRequestStr = "$RL_GET_CONFIG" + "\n" + MainConfig.currDevicePsw + "\n" + paramID + "\0";
+            GetRequestStr = RequestList.RL_GET_CONFIG + MainConfig.currDevicePsw + "\n" + paramID + "\0";
 
 
 
@@ -35,7 +35,7 @@ namespace Loader.requests
 
             // The header announces the image length and the current Unix time, then a NUL byte.
             // The image bytes follow immediately after it.
-            String firmwareUpdateRequestStr = "$RL_PUT_DATA" + "\n" + MainConfig.currDevicePsw + "\n" + newBootloaderBytes.Length + "\n" + timestampInSeconds + "\0";
+            String firmwareUpdateRequestStr = RequestList.RL_PUT_DATA + MainConfig.currDevicePsw + "\n" + newBootloaderBytes.Length + "\n" + timestampInSeconds + "\0";
 
             var firmwareUpdateRequestBytes = Encoding.ASCII.GetBytes(firmwareUpdateRequestStr);
 

@@ -13,9 +13,9 @@ namespace Loader.requests
             paramID = ConfigParamIdList.BT_NAME;
             onGetOkCallback = Register.dopParamsScreen.setDeviceNameValue;
             onGetErrCallback = MessageBoxManager.showCanNotGetParams;
-            GetRequestStr = "$RL_GET_CONFIG" + "\n" + MainConfig.currDevicePsw + "\n" + paramID + "\0";
+            GetRequestStr = RequestList.RL_GET_CONFIG + MainConfig.currDevicePsw + "\n" + paramID + "\0";
             // The value comes from MainConfig.btName, so it must be set there before update.
-            PutRequestStr = "$RL_PUT_CONFIG" + "\n" + MainConfig.currDevicePsw + "\n" + paramID + "\n" + MainConfig.btName + "\0";
+            PutRequestStr = RequestList.RL_PUT_CONFIG + MainConfig.currDevicePsw + "\n" + paramID + "\n" + MainConfig.btName + "\0";
         }
     }
 }

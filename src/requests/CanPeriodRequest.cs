@@ -13,9 +13,9 @@ namespace Loader.requests
             paramID = ConfigParamIdList.CAN_PERIOD;
             onGetOkCallback = Register.dopParamsScreen.setCanFreqComboBoxValue;
             onGetErrCallback = MessageBoxManager.showCanNotGetParams;
-            GetRequestStr = "$RL_GET_CONFIG" + "\n" + MainConfig.currDevicePsw + "\n" + paramID + "\0";
+            GetRequestStr = RequestList.RL_GET_CONFIG + MainConfig.currDevicePsw + "\n" + paramID + "\0";
             // The value comes from MainConfig.canFreq, so it must be set there before update.
-            PutRequestStr = "$RL_PUT_CONFIG" + "\n" + MainConfig.currDevicePsw + "\n" + paramID + "\n" + MainConfig.canFreq + "\0";
+            PutRequestStr = RequestList.RL_PUT_CONFIG + MainConfig.currDevicePsw + "\n" + paramID + "\n" + MainConfig.canFreq + "\0";
         }
     }
 }

@@ -44,7 +44,7 @@ namespace Loader.requests
                 unixTimestampNowBytes[i] = (Byte)(unixTimestampNowBytes[i] ^ serialHashmdBytes[i]);
             }
 
-            var requestStartBytes = System.Text.Encoding.Default.GetBytes("$RL_CORRECT_TIME\n" + MainConfig.currDevicePsw + "\n");
+            var requestStartBytes = System.Text.Encoding.Default.GetBytes(RequestList.RL_CORRECT_TIME + MainConfig.currDevicePsw + "\n");
 
             var blockRandomStart = new Byte[10];
             var blockRandomFinish = new Byte[10];

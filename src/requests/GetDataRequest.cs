@@ -16,7 +16,7 @@ namespace Loader.requests
         {
             onGetOkCallback = onGetDataAnswerOk;
             onGetErrCallback = onGetDataAnswerErr;
-            GetRequestStr = "$RL_GET_DATA" + "\n" + MainConfig.currDevicePsw + "\0";
+            GetRequestStr = RequestList.RL_GET_DATA + MainConfig.currDevicePsw + "\0";
         }
 
         public void onGetDataAnswerOk(ComRequest comRequest)

@@ -18,7 +18,7 @@ namespace Loader.requests
         {
             onGetOkCallback = onGetInfoAnswerOk;
             onGetErrCallback = onGetInfoAnswerErr;
-            GetRequestStr = "$RL_GET_INFO" + "\n" + MainConfig.currDevicePsw + "\0";
+            GetRequestStr = RequestList.RL_GET_INFO + MainConfig.currDevicePsw + "\0";
         }
 
         public void onGetInfoAnswerOk(ComRequest comRequest)

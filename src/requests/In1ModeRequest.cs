@@ -15,9 +15,9 @@ namespace Loader.requests
             paramID = ConfigParamIdList.IN1_MODE;
             onGetOkCallback = Register.dopParamsScreen.setInComboBoxValue;
             onGetErrCallback = MessageBoxManager.showCanNotGetParams;
-            GetRequestStr = "$RL_GET_CONFIG" + "\n" + MainConfig.currDevicePsw + "\n" + paramID + "\0";
+            GetRequestStr = RequestList.RL_GET_CONFIG + MainConfig.currDevicePsw + "\n" + paramID + "\0";
             // Sends SelectedIndex, so reordering the combo box items changes the value written.
-            PutRequestStr = "$RL_PUT_CONFIG" + "\n" + MainConfig.currDevicePsw + "\n" + paramID + "\n" + Register.dopParamsScreen.In1ZoneComboBox.SelectedIndex + "\0";
+            PutRequestStr = RequestList.RL_PUT_CONFIG + MainConfig.currDevicePsw + "\n" + paramID + "\n" + Register.dopParamsScreen.In1ZoneComboBox.SelectedIndex + "\0";
         }
     }
 }

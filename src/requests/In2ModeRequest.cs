@@ -16,10 +16,10 @@ namespace Loader.requests
             paramID = ConfigParamIdList.IN2_MODE;
             onGetOkCallback = Register.dopParamsScreen.setInComboBoxValue;
             onGetErrCallback = MessageBoxManager.showCanNotGetParams;
-            GetRequestStr = "$RL_GET_CONFIG" + "\n" + MainConfig.currDevicePsw + "\n" + paramID + "\0";
+            GetRequestStr = RequestList.RL_GET_CONFIG + MainConfig.currDevicePsw + "\n" + paramID + "\0";
             // SelectedIndex is sent as the mode number, so the combo box order must match the
             // device's numbering.
-            PutRequestStr = "$RL_PUT_CONFIG" + "\n" + MainConfig.currDevicePsw + "\n" + paramID + "\n" + Register.dopParamsScreen.In2ZoneComboBox.SelectedIndex + "\0";
+            PutRequestStr = RequestList.RL_PUT_CONFIG + MainConfig.currDevicePsw + "\n" + paramID + "\n" + Register.dopParamsScreen.In2ZoneComboBox.SelectedIndex + "\0";
         }
     }
 }

@@ -23,8 +23,8 @@ namespace Loader.requests
             paramID = ConfigParamIdList.SIMULATOR_FLAG;
             onGetOkCallback = onGetIsSimulatorAnswerOk;
             onGetErrCallback = MessageBoxManager.showCanNotGetParams;
-            GetRequestStr = "$RL_GET_CONFIG" + "\n" + MainConfig.currDevicePsw + "\n" + paramID + "\0";
-            PutRequestStr = "$RL_PUT_CONFIG" + "\n" + MainConfig.currDevicePsw + "\n" + paramID + "\n" + (MainConfig.isSimulator ? 1 : 0) + "\0";
+            GetRequestStr = RequestList.RL_GET_CONFIG + MainConfig.currDevicePsw + "\n" + paramID + "\0";
+            PutRequestStr = RequestList.RL_PUT_CONFIG + MainConfig.currDevicePsw + "\n" + paramID + "\n" + (MainConfig.isSimulator ? 1 : 0) + "\0";
         }
 
         public void onGetIsSimulatorAnswerOk(ComRequest comRequest)

@@ -33,8 +33,8 @@ namespace Loader.requests
             answerDataLength = Length;
             onGetOkCallback = onGetMobileSettingsAnswerOk;
             onGetErrCallback = MessageBoxManager.showCanNotGetParams;
-            GetRequestStr = "$RL_GET_CONFIG" + "\n" + MainConfig.currDevicePsw + "\n" + paramID + "\0";
-            PutRequestByteArr = Encoding.Default.GetBytes("$RL_PUT_CONFIG" + "\n" + MainConfig.currDevicePsw + "\n" + paramID + "\n" + Length + "\0").Concat(encode()).ToArray();
+            GetRequestStr = RequestList.RL_GET_CONFIG + MainConfig.currDevicePsw + "\n" + paramID + "\0";
+            PutRequestByteArr = Encoding.Default.GetBytes(RequestList.RL_PUT_CONFIG + MainConfig.currDevicePsw + "\n" + paramID + "\n" + Length + "\0").Concat(encode()).ToArray();
         }
 
         public void onGetMobileSettingsAnswerOk(ComRequest comRequest)

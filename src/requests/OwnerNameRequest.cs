@@ -14,9 +14,9 @@ namespace Loader.requests
             paramID = ConfigParamIdList.OWNER_NAME;
             onGetOkCallback = Register.dopParamsScreen.setOwnerNameValue;
             onGetErrCallback = MessageBoxManager.showCanNotGetParams;
-            GetRequestStr = "$RL_GET_CONFIG" + "\n" + MainConfig.currDevicePsw + "\n" + paramID + "\0";
+            GetRequestStr = RequestList.RL_GET_CONFIG + MainConfig.currDevicePsw + "\n" + paramID + "\0";
             // The owner name is sent as is, with a trailing NUL that ends the frame.
-            PutRequestStr =  "$RL_PUT_CONFIG" + "\n" + MainConfig.currDevicePsw + "\n" + paramID + "\n" + MainConfig.ownerName + "\0";
+            PutRequestStr =  RequestList.RL_PUT_CONFIG + MainConfig.currDevicePsw + "\n" + paramID + "\n" + MainConfig.ownerName + "\0";
         }
     }
 }

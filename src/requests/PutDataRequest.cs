@@ -32,7 +32,7 @@ namespace Loader.requests
 
             // The header, as BootloaderBuildRequest builds it, announces the image length and the
             // current Unix time; the image bytes follow it.
-            String firmwareUpdateRequestStr = "$RL_PUT_DATA" + "\n" + MainConfig.currDevicePsw + "\n" + firmware.Length + "\n" + timestampInSeconds + "\0";
+            String firmwareUpdateRequestStr = RequestList.RL_PUT_DATA + MainConfig.currDevicePsw + "\n" + firmware.Length + "\n" + timestampInSeconds + "\0";
 
             PutRequestByteArr = Encoding.ASCII.GetBytes(firmwareUpdateRequestStr).Concat(firmware).ToArray();
         }

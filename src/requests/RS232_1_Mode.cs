@@ -13,10 +13,10 @@ namespace Loader.requests
             paramID = ConfigParamIdList.RS232_1_MODE;
             onGetOkCallback = Register.dopParamsScreen.setRs232_1_ModeComboBoxValue;
             onGetErrCallback = MessageBoxManager.showCanNotGetParams;
-            GetRequestStr = "$RL_GET_CONFIG" + "\n" + MainConfig.currDevicePsw + "\n" + paramID + "\0";
+            GetRequestStr = RequestList.RL_GET_CONFIG + MainConfig.currDevicePsw + "\n" + paramID + "\0";
             // The value comes from MainConfig, so it must be stored there before update builds
             // this string.
-            PutRequestStr = "$RL_PUT_CONFIG" + "\n" + MainConfig.currDevicePsw + "\n" + paramID + "\n" + MainConfig.rs232_1_mode + "\0";
+            PutRequestStr = RequestList.RL_PUT_CONFIG + MainConfig.currDevicePsw + "\n" + paramID + "\n" + MainConfig.rs232_1_mode + "\0";
         }
     }
 }

@@ -13,7 +13,7 @@ namespace Loader.requests
 
         public override void update()
         {
-            GetRequestStr = "$RL_REBOOT" + "\n" + MainConfig.currDevicePsw + "\0";
+            GetRequestStr = RequestList.RL_REBOOT + MainConfig.currDevicePsw + "\0";
         }
     }
 }

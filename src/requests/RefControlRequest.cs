@@ -20,11 +20,11 @@ namespace Loader.requests
             onGetOkCallback = Register.dopParamsScreen.setRefControlCheckBox;
             onGetErrCallback = MessageBoxManager.showCanNotGetParams;
 
-            GetRequestStr = "$RL_GET_CONFIG" + "\n" + MainConfig.currDevicePsw + "\n" + paramID + "\0";
+            GetRequestStr = RequestList.RL_GET_CONFIG + MainConfig.currDevicePsw + "\n" + paramID + "\0";
 
             // The checkbox state is captured when update() runs, so update() must run again after
             // the user toggles it. Checked is sent as 1 and unchecked as 0.
-            PutRequestStr = "$RL_PUT_CONFIG" + "\n" + MainConfig.currDevicePsw + "\n" + paramID + "\n" 
+            PutRequestStr = RequestList.RL_PUT_CONFIG + MainConfig.currDevicePsw + "\n" + paramID + "\n" 
                 + (Register.dopParamsScreen.RefControlCheckBox.Checked? "1" : "0") + "\0";
         }
     }

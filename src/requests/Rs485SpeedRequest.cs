@@ -20,8 +20,8 @@ namespace Loader.requests
             onGetOkCallback = Register.dopParamsScreen.setRs485SpeedComboBoxValue;
             onGetErrCallback = MessageBoxManager.showCanNotGetParams;
 
-            GetRequestStr = "$RL_GET_CONFIG" + "\n" + MainConfig.currDevicePsw + "\n" + paramID + "\0";
-            PutRequestStr = "$RL_PUT_CONFIG" + "\n" + MainConfig.currDevicePsw + "\n" + paramID + "\n" + MainConfig.rs485Speed + "\0";
+            GetRequestStr = RequestList.RL_GET_CONFIG + MainConfig.currDevicePsw + "\n" + paramID + "\0";
+            PutRequestStr = RequestList.RL_PUT_CONFIG + MainConfig.currDevicePsw + "\n" + paramID + "\n" + MainConfig.rs485Speed + "\0";
         }
     }
 }

@@ -15,10 +15,10 @@ namespace Loader.requests
             paramID = ConfigParamIdList.SENSORS_INFO;
             onGetOkCallback = Register.dopParamsScreen.setAdcsZonesValues;
             onGetErrCallback = MessageBoxManager.showCanNotGetParams;
-            GetRequestStr = "$RL_GET_CONFIG" + "\n" + MainConfig.currDevicePsw + "\n" + paramID + "\0";
+            GetRequestStr = RequestList.RL_GET_CONFIG + MainConfig.currDevicePsw + "\n" + paramID + "\0";
             // All zone values travel in one field, mergedAdcZones, which must be built before
             // update runs.
-            PutRequestStr = "$RL_PUT_CONFIG" + "\n" + MainConfig.currDevicePsw + "\n" + paramID + "\n" + MainConfig.mergedAdcZones + "\0";
+            PutRequestStr = RequestList.RL_PUT_CONFIG + MainConfig.currDevicePsw + "\n" + paramID + "\n" + MainConfig.mergedAdcZones + "\0";
         }
     }
 }

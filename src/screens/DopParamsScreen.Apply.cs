@@ -473,7 +473,7 @@ namespace Loader.screens {
         {
 			// The command header goes out as its own request, and the 4-byte payload follows it
 			// through sendByteArr, so these two sends must stay in this order.
-			ComRequest comRequest = new ComRequest(null, "$RL_EX_CHANNEL\n"+MainConfig.currDevicePsw+ "\n"+ channel+ "\n0\n4\n0\n0");
+			ComRequest comRequest = new ComRequest(null, RequestList.RL_EX_CHANNEL+MainConfig.currDevicePsw+ "\n"+ channel+ "\n0\n4\n0\n0");
 			Register.comPortManager.sendRequest(comRequest);
 			byte[] value = new Byte[4];
 			// Two 16-bit fields are built: the fixed 0x4E20 (20000) and the pulse scaled to the
