@@ -15,7 +15,7 @@ namespace Loader
             crc32_init();
         }
 
-        public uint calcCrc32ByByteArr(byte[] byteArr, uint lastSrc = 0)
+        public uint calcCrc32ByByteArr(byte[] byteArr, uint lastCrc = 0)
         {
             // Rounds the length up to whole 32-bit words; the tail stays zero.
             int length = (int)Math.Ceiling(byteArr.Length / 4.0) * 4;
@@ -54,12 +54,12 @@ namespace Loader
                 words[i] = BitConverter.ToUInt32(data, i * 4);
             }
 
-            // Passing a previous result as lastSrc continues a running checksum across calls.
-            lastSrc = crc32_stm32(lastSrc, words);
-            return lastSrc;
+            // Passing a previous result as lastCrc continues a running checksum across calls.
+            lastCrc = crc32_stm32(lastCrc, words);
+            return lastCrc;
         }
 
-        public uint calcCrc32(string str, uint lastSrc = 0)
+        public uint calcCrc32(string str, uint lastCrc = 0)
         {
             // Rounds the encoded length up to whole 32-bit words, e.g. 5 bytes give 8. The tail
             // stays zero, so the words are zero-padded.
@@ -101,8 +101,8 @@ namespace Loader
                 words[i] = BitConverter.ToUInt32(data, i * 4);
             }
 
-            lastSrc = crc32_stm32(lastSrc, words);
-            return lastSrc;
+            lastCrc = crc32_stm32(lastCrc, words);
+            return lastCrc;
         }
 
         /// <summary>

@@ -117,8 +117,8 @@ namespace Loader.entity
             this.state3 = getInt16FromBitsArray(getArrayPart(ref recordArr, 2));
             // An 11-bit value is packed into a short and divided by 10. For example, raw 125 gives
             // 12.5. The top bits of the short stay zero, so the result is never negative.
-            this.batv = getTemperatureAfztBitsArray(getArrayPart(ref recordArr, 11));
-            this.afzt = getTemperatureAfztBitsArray(getArrayPart(ref recordArr, 11));
+            this.batv = getTenthsFromBitsArray(getArrayPart(ref recordArr, 11));
+            this.afzt = getTenthsFromBitsArray(getArrayPart(ref recordArr, 11));
             // Eight bits give a value from 0 to 255. Because the short's sign bit is never set,
             // the value is never negative.
             this.alCount = getInt16FromBitsArray(getArrayPart(ref recordArr, 8));
@@ -158,7 +158,7 @@ namespace Loader.entity
         /// The input array is reversed in place. The caller's array changes, which is harmless here
         /// because getArrayPart always returns a fresh copy.
         /// </summary>
-        protected decimal getTemperatureAfztBitsArray(bool[] bits)
+        protected decimal getTenthsFromBitsArray(bool[] bits)
         {
             Array.Reverse(bits);
             Byte[] bytes = new byte[2];

@@ -34,14 +34,14 @@ namespace Loader.requests
             }
             // Only the first 4 bytes of the hash string are used, one for each byte of the
             // timestamp.
-            var serialHashmdBytes = System.Text.Encoding.Default.GetBytes(Functions.GetMd5Hash(Register.connectedScreen.SerialNumber.Text));
+            var serialMd5HashBytes = System.Text.Encoding.Default.GetBytes(Functions.GetMd5Hash(Register.connectedScreen.SerialNumber.Text));
 
             // The device keeps UTC: the server's time is sent as Unix time.
             var unixTimestampNowBytes = BitConverter.GetBytes((int)(now.Subtract(new DateTime(1970, 1, 1, 0, 0, 0, DateTimeKind.Utc))).TotalSeconds);
 
             for (int i = 0; i < unixTimestampNowBytes.Length; i++)
             {
-                unixTimestampNowBytes[i] = (Byte)(unixTimestampNowBytes[i] ^ serialHashmdBytes[i]);
+                unixTimestampNowBytes[i] = (Byte)(unixTimestampNowBytes[i] ^ serialMd5HashBytes[i]);
             }
 
             var requestStartBytes = System.Text.Encoding.Default.GetBytes(RequestList.RL_CORRECT_TIME + MainConfig.currDevicePsw + "\n");
