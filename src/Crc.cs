@@ -55,8 +55,7 @@ namespace Loader
             }
 
             // Passing a previous result as lastCrc continues a running checksum across calls.
-            lastCrc = crc32_stm32(lastCrc, words);
-            return lastCrc;
+            return crc32_stm32(lastCrc, words);
         }
 
         public uint calcCrc32(string str, uint lastCrc = 0)
@@ -101,8 +100,7 @@ namespace Loader
                 words[i] = BitConverter.ToUInt32(data, i * 4);
             }
 
-            lastCrc = crc32_stm32(lastCrc, words);
-            return lastCrc;
+            return crc32_stm32(lastCrc, words);
         }
 
         /// <summary>

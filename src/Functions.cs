@@ -69,17 +69,13 @@ namespace Loader
         }
 
         /// <summary>
-        /// Linear map from [curvLimitsX, curvLimitsY] to [toLimitsX, toLimitsY], not clamped.
+        /// Linear map from [oldMin, oldMax] to [newMin, newMax], not clamped.
         /// Example: 5 in [0, 10] to [100, 200] gives 5 / 10 * 100 * 1 + 100 = 150.
         /// </summary>
-        public static double scaleValue(double value, double curvLimitsX, double curvLimitsY, double toLimitsX, double toLimitsY)
+        public static double scaleValue(double value, double oldMin, double oldMax, double newMin, double newMax)
         {
-            double oldMin = curvLimitsX;
-            double oldMax = curvLimitsY;
             double oldDelta = oldMax - oldMin;
 
-            double newMin = toLimitsX;
-            double newMax = toLimitsY;
             double newDelta = (newMax - newMin) / 100d;
 
             double returnVal = (value - oldMin) / oldDelta * 100d * newDelta;
